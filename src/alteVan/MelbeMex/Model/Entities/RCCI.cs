@@ -1,0 +1,11 @@
+namespace alteVan.MelbeMex.Model.Entities
+{
+    [System.Serializable]
+    public class RCCI
+    {
+        /// <summary>
+        /// The only value this type carries.
+        /// </summary>
+        public string Value { get; set; }
+    }
+}
