@@ -10,6 +10,12 @@ namespace Android.Content
 
         /// <summary>The app's assets: the files of its Assets folder, copied beside the program.</summary>
         public virtual AssetManager Assets => _assets;
+
+        static readonly Resources _resources = new Resources();
+
+        public virtual Resources Resources => _resources;
+
+        public string GetString(int resId) => Resources.GetString(resId);
     }
 
     public partial class ContextWrapper : Context
