@@ -42,7 +42,7 @@ namespace alteVan.MelbeMex.Managers
 
                 request.Data = new ConfigurePushNotificationsRequestData
                 {
-                    Instruction = isRegistration ? PushNotificationInstruction.REGISTER : PushNotificationInstruction.UNREGISTER,
+                    Instruction = isRegistration ? PushNotificationInstruction.Register : PushNotificationInstruction.Unregister,
                     PushEnvironment = PushEnvironment.Sandbox,
                     PushTarget = PushTarget.Android,
                     Context = token // this is the Android FCM

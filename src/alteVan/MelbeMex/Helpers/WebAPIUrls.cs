@@ -1,0 +1,29 @@
+namespace alteVan.MelbeMex.Helpers
+{
+    /// <summary>
+    /// The backend's addresses, each built from one base address.
+    /// </summary>
+    public class WebAPIUrls
+    {
+        private static WebAPIUrls _instance;
+
+        public static WebAPIUrls Instance => _instance ?? (_instance = new WebAPIUrls());
+
+        private WebAPIUrls()
+        {
+        }
+
+        private string _baseAddress;
+
+        /// <summary>
+        /// Read from the web_api_base_address string resource unless set, so a run can point the app at another server.
+        /// </summary>
+        public string BaseAddress
+        {
+            get => _baseAddress ?? (_baseAddress = Android.App.Application.Context.GetString(Resource.String.web_api_base_address));
+            set => _baseAddress = value;
+        }
+
+        public string ConfigurePushNotifications => BaseAddress + "api/PushNotifications/Configure";
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using alteVan.MelbeMex.Model.Entities;
+
+namespace alteVan.MelbeMex.LocationProviders
+{
+    public class GoogleLocationManager
+    {
+        /// <summary>
+        /// Google's encoded polyline of the points: each coordinate rounded to 1e-5 degrees and written as the
+        /// difference from the point before, shifted left one bit (inverted when negative), in 5-bit chunks from the
+        /// lowest, each plus 63 and with 0x20 set on all but the last.
+        /// </summary>
+        public static string Encode(List<RouteLocation> points)
+        {
+            var encoded = new StringBuilder();
+            long lastLatitude = 0, lastLongitude = 0;
+            foreach (var point in points)
+            {
+                var latitude = (long)Math.Round(point.Latitude * 1e5, MidpointRounding.AwayFromZero);
+                var longitude = (long)Math.Round(point.Longitude * 1e5, MidpointRounding.AwayFromZero);
+                AppendValue(encoded, latitude - lastLatitude);
+                AppendValue(encoded, longitude - lastLongitude);
+                lastLatitude = latitude;
+                lastLongitude = longitude;
+            }
+            return encoded.ToString();
+        }
+
+        private static void AppendValue(StringBuilder encoded, long value)
+        {
+            var shifted = value < 0 ? ~(value << 1) : value << 1;
+            while (shifted >= 0x20)
+            {
+                encoded.Append((char)((0x20 | (shifted & 0x1f)) + 63));
+                shifted >>= 5;
+            }
+            encoded.Append((char)(shifted + 63));
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace alteVan.MelbeMex.Model.Common.Enums
+{
+  public enum BookingFareType { Metered, FixedFare };
+}

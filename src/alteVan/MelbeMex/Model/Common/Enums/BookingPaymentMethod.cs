@@ -1,0 +1,4 @@
+namespace alteVan.MelbeMex.Model.Common.Enums
+{
+  public enum BookingPaymentMethod { Cash, Card };
+}

@@ -1,0 +1,7 @@
+namespace alteVan.MelbeMex.Model.Common.Enums
+{
+  /// <summary>
+  /// None means no tip; the app's tip is the queue jump.
+  /// </summary>
+  public enum TipType { None, QueueJump };
+}

@@ -1,0 +1,17 @@
+// Part of the backend replacement: everything the server knows, read from the seed file at start and kept in memory.
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+
+namespace AlteVan.Server
+{
+    public class ServerState
+    {
+        public List<PushRegistration> PushRegistrations { get; set; } = new List<PushRegistration>();
+
+        public static ServerState Load(string seedFile)
+        {
+            return JsonSerializer.Deserialize<ServerState>(File.ReadAllText(seedFile), Program.Configure(new JsonSerializerOptions()));
+        }
+    }
+}
