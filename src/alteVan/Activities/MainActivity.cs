@@ -1,0 +1,42 @@
+using Android.App;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using AndroidX.AppCompat.Widget;
+
+namespace alteVan.Activities
+{
+    /// <summary>
+    /// The app's start: the toolbar, the navigation menu and the mainFragmentLayout container the screens go in.
+    /// </summary>
+    [Activity(Label = "@string/app_name", MainLauncher = true)]
+    public class MainActivity : CommonActivity
+    {
+        private Toolbar _toolbar;
+        private LinearLayout _navigationMenu;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetContentView(Resource.Layout.activity_main);
+            _toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
+            SetSupportActionBar(_toolbar);
+            _navigationMenu = FindViewById<LinearLayout>(Resource.Id.navigationMenu);
+        }
+
+        public void RemoveNavigationMenu()
+        {
+            (_navigationMenu.Parent as ViewGroup)?.RemoveView(_navigationMenu);
+        }
+
+        public void CollapseToolbar()
+        {
+            _toolbar.Visibility = ViewStates.Gone;
+        }
+
+        public void ExpandToolbar()
+        {
+            _toolbar.Visibility = ViewStates.Visible;
+        }
+    }
+}
