@@ -3,7 +3,6 @@ namespace alteVan.MelbeMex.CustomControls
     using Android.Content;
     using Android.Graphics;
     using Android.Text;
-    using Android.Text.Style;
     using System;
     public partial class CarStyles
     {

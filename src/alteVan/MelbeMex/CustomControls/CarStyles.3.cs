@@ -1,23 +1,12 @@
 using GalaSoft.MvvmLight;
 using Android.Graphics;
-using Android.Views;
 using Android.Content;
-using Android.Util;
 using Android.Content.Res;
 using System.IO;
-using Android.OS;
-using Android.OS.Storage;
-using Android.Net;
 using Android.Runtime;
-using Android.Media;
-using Android.Provider;
-using Android.Graphics.Drawables;
-using Java.IO;
 using Bitmap = Android.Graphics.Bitmap;
 using Path = Android.Graphics.Path;
-using Java.Nio;
 using Java.Lang;
-using Java.Util;
 
 namespace alteVan.MelbeMex.CustomControls
 {

@@ -2,14 +2,9 @@ using System;
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using System.IO;
-using Android.Animation;
-using Android.Views.Animations;
 
 using System.Linq;
-using Android.Util;
 
 
 

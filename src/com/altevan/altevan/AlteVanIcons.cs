@@ -1,11 +1,7 @@
 using System;
 using Android.Content;
 using Android.Graphics;
-using Android.OS;
 using Android.Runtime;
-using Android.Util;
-using Android.Views;
-using Android.Widget;
 
 namespace com.altevan.altevan
 {

@@ -1,8 +1,6 @@
 using System;
 using Android.Content;
 using Android.Graphics;
-using Android.Util;
-using Android.Views;
 
 namespace com.altevan.altevan
 {

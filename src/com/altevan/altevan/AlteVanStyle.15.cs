@@ -3,9 +3,6 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.Views;
-using Android.Widget;
 
 namespace com.altevan.altevan
 {

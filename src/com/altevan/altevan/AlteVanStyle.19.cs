@@ -2,18 +2,9 @@ using Android.App;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Net;
-using Android.OS;
-using Android.Views;
-using Android.Widget;
-using AndroidX.Core.Content;
-using AndroidX.AppCompat.Widget;
 using Color = Android.Graphics.Color;
-using Point = Android.Graphics.Point;
 using Path = Android.Graphics.Path;
-using Android.Graphics.Drawables;
 using Android.Text;
-using Java.Util;
 
 namespace com.altevan.altevan
 {

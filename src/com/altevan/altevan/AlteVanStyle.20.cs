@@ -1,17 +1,10 @@
 using System;
 
-using Android.Animation;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.Icu.Number;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using AndroidX.RecyclerView.Widget;
 
 namespace com.altevan.altevan
 {

@@ -1,7 +1,6 @@
 using System;
 using Android.Content;
 using Android.Graphics;
-using Android.Widget;
 
 namespace com.altevan.altevan {
     public partial class AlteVanStyle {

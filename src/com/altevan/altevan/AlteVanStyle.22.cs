@@ -1,7 +1,5 @@
 using System;
-using Android.OS;
 using Android.Graphics;
-using Android.Views;
 
 namespace com.altevan.altevan {
     public partial class AlteVanStyle {

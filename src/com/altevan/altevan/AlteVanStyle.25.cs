@@ -3,14 +3,8 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.Widget;
-using Android.OS;
 using Android;
-using Android.Views;
-using Android.Media;
-using Android.Net;
 using Android.Text;
-using Android.Provider;
 
 namespace com.altevan.altevan
 {

@@ -1,11 +1,7 @@
 using Android.Content;
 using Android.Graphics;
-using Android.OS;
 using Android.Runtime;
 using Android.Text;
-using Android.Util;
-using Android.Views;
-using Android.Widget;
 using System;
 using System.Linq;
 

@@ -1,11 +1,6 @@
 using System;
-using Android.Graphics.Drawables;
 using Android.Graphics;
-using Android.Views;
-using Android.Views.Animations;
-using Android.Widget;
 using Android.Content;
-using Android.Graphics.Drawables.Shapes;
 
 namespace com.altevan.altevan
 {

@@ -1,19 +1,11 @@
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.OS;
 using Android.Runtime;
-using Android.Util;
-using Android.Views;
-using Android.Widget;
 
-using com.altevan.emerge;
-using com.altevan.emerge.Core;
-using com.altevan.altevan.Providers;
 
 using GalaSoft.MvvmLight.Helpers;
 
-using Java.Util;
 using System;
 
 using Color = Android.Graphics.Color;

@@ -1,6 +1,5 @@
 using System;
 using Android.Graphics;
-using Java.Interop;
 using Java.Lang;
 
 namespace com.altevan.altevan

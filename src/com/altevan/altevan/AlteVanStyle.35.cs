@@ -1,7 +1,6 @@
 using System;
 using Android.Graphics;
 using Android.Content;
-using com.altevan.altevan.Util.Image;
 
 namespace com.altevan.altevan
 {

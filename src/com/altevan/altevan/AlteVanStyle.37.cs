@@ -2,19 +2,10 @@ using System.Net.Http.Headers;
 
 using Android.App;
 using Android.Content;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.Animation;
-using AView = Android.Views.View;
 using Android.Graphics;
-using Android.Views.Animations;
 
-using Android.Graphics.Drawables.Shapes;
-using Android.Graphics.Drawables;
 using JObject = Newtonsoft.Json.Linq.JObject;
-using INotification = Android.App.Notification;
 
 namespace com.altevan.altevan
 {

@@ -1,6 +1,5 @@
 using System;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 
 namespace com.altevan.altevan
 { 

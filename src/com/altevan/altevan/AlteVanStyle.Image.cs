@@ -2,10 +2,7 @@ using System;
 
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
-using Android.Net;
 using Android.Runtime;
-using Android.Views;
 using Android.Graphics;
 
 namespace com.altevan.altevan

@@ -1,7 +1,5 @@
 using Android.Content;
 using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.Graphics.Drawables.Shapes;
 using Android.Runtime;
 
 namespace com.altevan.altevan
