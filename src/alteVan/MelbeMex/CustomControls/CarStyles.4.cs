@@ -2,7 +2,6 @@ using System;
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
-using System.IO;
 
 using System.Linq;
 

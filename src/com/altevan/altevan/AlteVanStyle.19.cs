@@ -1,3 +1,5 @@
+using alteVan.MelbeMex.CustomControls;
+using System;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;

@@ -6,17 +6,6 @@ namespace com.altevan.altevan
     public partial class AlteVanStyle
     {
         /// <summary>
-        /// This holds cached drawing objects for the hailed-taxi icon. They are shared by every
-        /// call, so no new objects are allocated on each draw.
-        /// </summary>
-        public class CacheForHailedTaxiPaymentCanvas
-        {
-            public static RectF Group = new RectF();
-            public static Paint Paint = new Paint();
-            public static RectF BezierRect = new RectF();
-            public static Path BezierPath = new Path();
-        }
-        /// <summary>
         /// Every call reuses the same static Paint, Path and RectF objects, so only one draw of
         /// this icon may run at a time. A second draw from another thread, or from inside this one,
         /// would overwrite the path while it is being built or drawn.
@@ -178,17 +167,6 @@ namespace com.altevan.altevan
             canvas.DrawPath(bezierPath, paint);
         }
 
-        /// <summary>
-        /// This holds cached drawing objects for the payment-card icon. They are separate from the
-        /// taxi cache, so the two icons do not share a path.
-        /// </summary>
-        public class CacheForPaymentOptionsCanvas
-        {
-            public static RectF Group = new RectF();
-            public static Paint Paint = new Paint();
-            public static RectF BezierRect = new RectF();
-            public static Path BezierPath = new Path();
-        }
         /// <summary>
         /// This draws a filled payment card scaled to fit the frame. It follows the same pattern as
         /// the taxi icon: cached objects, fractional coordinates and a single path fill.

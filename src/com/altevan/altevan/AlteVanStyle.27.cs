@@ -1,3 +1,4 @@
+using ResizingBehavior = alteVan.MelbeMex.CustomControls.CarStyles.ResizingBehavior;
 using Android.Graphics;
 namespace com.altevan.altevan {
 	using System;

@@ -153,7 +153,7 @@ namespace com.altevan.altevan
             paint.SetStyle(Paint.Style.Fill);
             // The colour is read on every draw, so a change to AppMenuTextColor shows up the next
             // time the icon is drawn.
-            paint.Color = AppMenuTextColor;
+            paint.Color = new Color(AppMenuTextColor);
             canvas.DrawPath(bezier2Path, paint);
 
             // Snapped like the other rectangles. This one spans from about 0.59 to the full width
@@ -210,7 +210,7 @@ namespace com.altevan.altevan
             paint.Reset();
             paint.Flags = PaintFlags.AntiAlias;
             paint.SetStyle(Paint.Style.Fill);
-            paint.Color = AppMenuTextColor;
+            paint.Color = new Color(AppMenuTextColor);
             // This is drawn after the upper shape, so where the two overlap this one paints over
             // it. Both use the same colour, so the order does not show.
             canvas.DrawPath(bezier3Path, paint);
@@ -271,7 +271,7 @@ namespace com.altevan.altevan
             paint.Reset();
             paint.Flags = PaintFlags.AntiAlias;
             paint.SetStyle(Paint.Style.Fill);
-            paint.Color = AppMenuTextColor;
+            paint.Color = new Color(AppMenuTextColor);
             // Nothing restores the Paint afterwards, so it is left with these fill settings. The
             // next user of the cache has to configure it before drawing.
             canvas.DrawPath(bezier4Path, paint);

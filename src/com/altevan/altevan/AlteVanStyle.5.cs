@@ -8,13 +8,6 @@ namespace com.altevan.altevan
     public partial class AlteVanStyle
     {
         /// <summary>
-        /// Shared by the help, settings and booking icons as an ARGB int. The cross does not use it
-        /// and takes its colour from the caller. It is read on every draw, so a change shows on the
-        /// next invalidate.
-        /// </summary>
-        public static int AppMenuTextColor;
-
-        /// <summary>
         /// Strokes a speech-bubble outline: a rounded box with a tail at the bottom left. The shape
         /// scales to frame. Its Paint, RectF and Path come from a static cache and are reset on
         /// each call, so draw calls must not run on two threads at once.

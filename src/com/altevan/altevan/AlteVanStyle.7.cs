@@ -5,18 +5,6 @@ namespace com.altevan.altevan
 	public partial class AlteVanStyle
 	{
 		/// <summary>
-		/// Packed colour value, converted through ColorWrapper to an Android Color before each
-		/// fill. It is read on every call, so a change shows on the next draw without rebuilding
-		/// any path.
-		/// </summary>
-		public static int AppMainColor;
-		/// <summary>
-		/// Used only for the dot accent, the last shape drawn; every letter uses AppMainColor.
-		/// </summary>
-		public static int AppYellowColor;
-
-
-		/// <summary>
 		/// Draws the whole logo in fixed units, about 250 wide by 96.25 tall, with the origin at
 		/// the top-left corner. Any scaling or translation must already be set on the canvas by the
 		/// caller. The paint and paths come from CacheForAlteVanLogo and are rewritten on each

@@ -1,3 +1,4 @@
+using alteVan.MelbeMex.CustomControls;
 using Android.Graphics;
 
 namespace com.altevan.altevan {

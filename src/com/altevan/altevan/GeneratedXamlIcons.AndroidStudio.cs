@@ -1,3 +1,4 @@
+using alteVan.MelbeMex.CustomControls;
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
