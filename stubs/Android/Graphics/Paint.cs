@@ -1,5 +1,4 @@
-// Stand-in of Android.Graphics.Paint and PaintFlags: the style, colour, stroke, shader and text settings of a
-// drawing, kept in a SkiaSharp SKPaint. The nested enums keep Android's (and Skia's) order, so they cast across.
+// Stand-in of Android.Graphics.Paint and PaintFlags: a drawing's style, colour, stroke, shader and text settings.
 using System;
 using SkiaSharp;
 
@@ -13,6 +12,7 @@ namespace Android.Graphics
 
     public partial class Paint : Java.Lang.Object
     {
+        // The nested enums keep Android's order, which is Skia's too, so they cast across.
         public enum Style { Fill, Stroke }
 
         public enum Cap { Butt, Round }

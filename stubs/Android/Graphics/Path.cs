@@ -1,11 +1,11 @@
-// Stand-in of Android.Graphics.Path: contours of lines and curves in a SkiaSharp SKPath. The nested enums keep
-// Android's (and Skia's) order, so they cast across.
+// Stand-in of Android.Graphics.Path: contours of lines and curves, kept in a SkiaSharp SKPath.
 using SkiaSharp;
 
 namespace Android.Graphics
 {
     public partial class Path : Java.Lang.Object
     {
+        // The nested enums keep Android's order, which is Skia's too, so they cast across.
         public enum Direction { Cw }
 
         public enum FillType { Winding, EvenOdd }

@@ -1,5 +1,4 @@
-// Stand-in of Android.Text.Layout and StaticLayout: text broken into lines that fit a width, drawn line under
-// line with the paint's typeface, size and colour, each line placed by the alignment.
+// Stand-in of Android.Text.Layout and StaticLayout: text broken into lines that fit a width, and drawn.
 using System.Collections.Generic;
 using Android.Graphics;
 using SkiaSharp;
@@ -8,14 +7,14 @@ namespace Android.Text
 {
     public abstract partial class Layout : Java.Lang.Object
     {
-        public enum Alignment { AlignNormal, AlignCenter }
+        public enum Alignment { AlignCenter }
 
-        protected readonly List<string> Lines = new List<string>();
-        protected TextPaint Paint;
-        protected int Width;
-        protected Alignment Align;
-        protected int LineHeight;
-        protected int Ascent;
+        internal readonly List<string> Lines = new List<string>();
+        internal TextPaint Paint;
+        internal int Width;
+        internal Alignment Align;
+        internal int LineHeight;
+        internal int Ascent;
 
         /// <summary>The height of all the lines, in whole pixels.</summary>
         public int Height => Lines.Count * LineHeight;
