@@ -1,8 +1,11 @@
 using GalaSoft.MvvmLight;
 using Android.Graphics;
+using Android.Views;
 using Android.Content;
+using Android.Util;
 using Android.Content.Res;
 using System.IO;
+using Android.OS;
 using Android.Runtime;
 using Bitmap = Android.Graphics.Bitmap;
 using Path = Android.Graphics.Path;

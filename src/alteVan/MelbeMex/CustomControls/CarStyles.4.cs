@@ -2,8 +2,11 @@ using System;
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 
 using System.Linq;
+using Android.Util;
 
 
 

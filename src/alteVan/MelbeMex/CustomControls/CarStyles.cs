@@ -1,7 +1,10 @@
 using System;
 using Android.App;
 using Android.Content;
+using Android.OS;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 using Android.Graphics;
 
 namespace alteVan.MelbeMex.CustomControls

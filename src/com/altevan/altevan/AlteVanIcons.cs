@@ -1,7 +1,11 @@
 using System;
 using Android.Content;
 using Android.Graphics;
+using Android.OS;
 using Android.Runtime;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
 
 namespace com.altevan.altevan
 {

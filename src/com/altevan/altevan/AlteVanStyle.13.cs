@@ -1,6 +1,8 @@
 using System;
 using Android.Content;
 using Android.Graphics;
+using Android.Util;
+using Android.Views;
 
 namespace com.altevan.altevan
 {

@@ -3,6 +3,8 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
+using Android.Views;
+using Android.Widget;
 
 namespace com.altevan.altevan
 {

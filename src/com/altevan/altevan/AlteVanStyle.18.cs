@@ -2,8 +2,12 @@ using System;
 
 using Android.App;
 using Android.Content;
+using Android.OS;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 using Android.Graphics;
+using Android.Util;
 
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Helpers;

@@ -4,7 +4,10 @@ using Android.App;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
+using Android.OS;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 
 namespace com.altevan.altevan
 {

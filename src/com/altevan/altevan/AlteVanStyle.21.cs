@@ -1,6 +1,7 @@
 using System;
 using Android.Content;
 using Android.Graphics;
+using Android.Widget;
 
 namespace com.altevan.altevan {
     public partial class AlteVanStyle {

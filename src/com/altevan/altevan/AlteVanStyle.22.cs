@@ -1,5 +1,7 @@
 using System;
+using Android.OS;
 using Android.Graphics;
+using Android.Views;
 
 namespace com.altevan.altevan {
     public partial class AlteVanStyle {

@@ -3,7 +3,10 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
+using Android.Widget;
+using Android.OS;
 using Android;
+using Android.Views;
 using Android.Text;
 
 namespace com.altevan.altevan

@@ -1,5 +1,7 @@
 using System;
 using Android.Graphics;
+using Android.Views;
+using Android.Widget;
 using Android.Content;
 
 namespace com.altevan.altevan

@@ -2,6 +2,7 @@ using System;
 
 using Android.Content;
 using Android.Graphics;
+using Android.Util;
 
 namespace com.altevan.altevan
 {

@@ -2,7 +2,11 @@ using System.Net.Http.Headers;
 
 using Android.App;
 using Android.Content;
+using Android.OS;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using AView = Android.Views.View;
 using Android.Graphics;
 
 using JObject = Newtonsoft.Json.Linq.JObject;

@@ -1,8 +1,10 @@
 using System;
 using Android.Content;
 using Android.Text;
+using Android.Widget;
 using com.altevan.altevan;
 using Android.Graphics;
+using Android.OS;
 using Java.Lang;
 namespace com.altevan.altevan
 {

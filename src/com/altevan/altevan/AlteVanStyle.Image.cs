@@ -3,6 +3,7 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Runtime;
+using Android.Views;
 using Android.Graphics;
 
 namespace com.altevan.altevan
