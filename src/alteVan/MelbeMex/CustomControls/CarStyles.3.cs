@@ -6,18 +6,10 @@ using Android.Util;
 using Android.Content.Res;
 using System.IO;
 using Android.OS;
-using Android.OS.Storage;
-using Android.Net;
 using Android.Runtime;
-using Android.Media;
-using Android.Provider;
-using Android.Graphics.Drawables;
-using Java.IO;
 using Bitmap = Android.Graphics.Bitmap;
 using Path = Android.Graphics.Path;
-using Java.Nio;
 using Java.Lang;
-using Java.Util;
 
 namespace alteVan.MelbeMex.CustomControls
 {

@@ -7,10 +7,7 @@ using Android.Widget;
 using Android.OS;
 using Android;
 using Android.Views;
-using Android.Media;
-using Android.Net;
 using Android.Text;
-using Android.Provider;
 
 namespace com.altevan.altevan
 {

@@ -7,13 +7,9 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 
-using com.altevan.emerge;
-using com.altevan.emerge.Core;
-using com.altevan.altevan.Providers;
 
 using GalaSoft.MvvmLight.Helpers;
 
-using Java.Util;
 using System;
 
 using Color = Android.Graphics.Color;

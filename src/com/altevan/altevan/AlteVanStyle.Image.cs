@@ -2,8 +2,6 @@ using System;
 
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
-using Android.Net;
 using Android.Runtime;
 using Android.Views;
 using Android.Graphics;
