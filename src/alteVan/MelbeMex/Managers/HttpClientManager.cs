@@ -2,6 +2,7 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
+using Xamarin.Android.Net;
 
 namespace alteVan.MelbeMex.Managers
 {
@@ -14,7 +15,7 @@ namespace alteVan.MelbeMex.Managers
 
         public static HttpClientManager Instance => _instance ?? (_instance = new HttpClientManager());
 
-        private readonly HttpClient _client = new HttpClient();
+        private readonly HttpClient _client = new HttpClient(new AndroidClientHandler());
 
         private HttpClientManager()
         {
