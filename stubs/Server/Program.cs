@@ -34,6 +34,8 @@ namespace AlteVan.Server
             builder.Services.AddSingleton(ServerState.Load(seedFile));
             var app = builder.Build();
             PushEndpoints.Map(app);
+            FleetEndpoints.Map(app);
+            CustomerBookingEndpoints.Map(app);
             return app;
         }
 

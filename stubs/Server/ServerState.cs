@@ -9,6 +9,17 @@ namespace AlteVan.Server
     {
         public List<PushRegistration> PushRegistrations { get; set; } = new List<PushRegistration>();
 
+        public List<CarType> CarTypes { get; set; } = new List<CarType>();
+
+        public List<Fleet> Fleets { get; set; } = new List<Fleet>();
+
+        /// <summary>The fixed prices quoted in fare estimates, by reference.</summary>
+        public List<FixedPriceQuote> FixedPriceQuotes { get; set; } = new List<FixedPriceQuote>();
+
+        public List<CustomerBookingSettings> CustomerBookingSettings { get; set; } = new List<CustomerBookingSettings>();
+
+        public List<PaymentGateway> PaymentGateways { get; set; } = new List<PaymentGateway>();
+
         public static ServerState Load(string seedFile)
         {
             return JsonSerializer.Deserialize<ServerState>(File.ReadAllText(seedFile), Program.Configure(new JsonSerializerOptions()));

@@ -24,7 +24,7 @@ namespace Android.Widget
 
         internal override string Describe()
         {
-            if (_resource <= 0) return null;
+            if (_resource <= 0) return _bitmap == null ? null : $"[bitmap {_bitmap.Width}x{_bitmap.Height}]";
             var (kind, name) = ResourceTable.Find(_resource);
             return $"[{kind.ToLowerInvariant()}/{name}]";
         }

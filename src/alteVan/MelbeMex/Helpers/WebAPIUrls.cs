@@ -25,5 +25,15 @@ namespace alteVan.MelbeMex.Helpers
         }
 
         public string ConfigurePushNotifications => BaseAddress + "api/PushNotifications/Configure";
+
+        public string FareEstimate => BaseAddress + "api/Booking/FareEstimate";
+
+        public string CarTypes => BaseAddress + "api/Configuration/CarTypes";
+
+        public string Fleets => BaseAddress + "api/Configuration/Fleets";
+
+        public string CustomerBookingDefaults => BaseAddress + "api/Customer/BookingDefaults";
+
+        public string CustomerPaymentSettings => BaseAddress + "api/Customer/PaymentSettings";
     }
 }

@@ -1,0 +1,11 @@
+namespace alteVan.MelbeMex.Model.Entities
+{
+  /// <summary>
+  /// A payment gateway the customer's card payments go through; GlobalIdentifier names it to the backend.
+  /// </summary>
+  public class PaymentGatewaySettings
+  {
+    public string GlobalIdentifier { get; set; }
+    public bool IsDefault { get; set; }
+  }
+}

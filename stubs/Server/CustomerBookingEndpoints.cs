@@ -1,0 +1,82 @@
+// Part of the backend replacement: what a customer books with, by their email: their booking defaults (payment
+// method, fare type, the car type shown first) and their payment settings (methods, registered cards, the payment
+// gateways, whether they may pay cash only).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.AspNetCore.Builder;
+
+namespace AlteVan.Server
+{
+    public class Card
+    {
+        public string CardType { get; set; }
+        public string TruncatedPAN { get; set; }
+        public string ExpiryMonth { get; set; }
+        public string ExpiryYear { get; set; }
+        public bool IsDefault { get; set; }
+        public bool CardPaymentGatewayActive { get; set; }
+        public bool IsPreAuthExpired { get; set; }
+    }
+
+    public class CustomerBookingSettings
+    {
+        public string Email { get; set; }
+        public string PaymentMethod { get; set; }
+        public string FareType { get; set; }
+        public string CarTypeID { get; set; }
+        public bool CashOnlyEnabled { get; set; }
+        public List<string> PaymentMethods { get; set; }
+        public List<Card> Cards { get; set; } = new List<Card>();
+    }
+
+    public class PaymentGateway
+    {
+        public string GlobalIdentifier { get; set; }
+        public bool IsDefault { get; set; }
+    }
+
+    public class CustomerBookingRequest
+    {
+        public string Email { get; set; }
+    }
+
+    public static class CustomerBookingEndpoints
+    {
+        public static void Map(WebApplication app)
+        {
+            Post(app, "/api/Customer/BookingDefaults", (customer, state) => new
+            {
+                BookingDefaults = new { customer.PaymentMethod, customer.FareType },
+                RoamingPreferences = new { customer.CarTypeID },
+            });
+
+            Post(app, "/api/Customer/PaymentSettings", (customer, state) => new
+            {
+                customer.PaymentMethods,
+                CreditCards = customer.Cards.Select(c => new
+                {
+                    CardDetails = new { c.CardType, c.TruncatedPAN, c.ExpiryMonth, c.ExpiryYear },
+                    c.IsDefault,
+                    c.CardPaymentGatewayActive,
+                    c.IsPreAuthExpired,
+                }).ToList(),
+                PaymentGateways = state.PaymentGateways,
+                customer.CashOnlyEnabled,
+            });
+        }
+
+        /// <summary>An endpoint about the customer the request's Email names; an unknown one is refused.</summary>
+        static void Post(WebApplication app, string path, Func<CustomerBookingSettings, ServerState, object> answer)
+        {
+            app.MapPost(path, (AppRequest<CustomerBookingRequest> request, ServerState state) =>
+            {
+                lock (state)
+                {
+                    var customer = state.CustomerBookingSettings.FirstOrDefault(c => string.Equals(c.Email, request?.Data?.Email, StringComparison.OrdinalIgnoreCase));
+                    return customer == null ? AppResponse<object>.Refused("Unknown customer.") : AppResponse<object>.Succeeded(answer(customer, state));
+                }
+            });
+        }
+    }
+}
