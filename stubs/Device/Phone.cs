@@ -16,7 +16,6 @@ using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using AndroidX.Fragment.App;
 
 namespace Device
 {
@@ -111,39 +110,18 @@ namespace Device
             foreach (var key in text) _looper.Post(() => field.Type(key));
         }
 
-        /// <summary>Back: a dialog shown is cancelled; else the top fragment that handles Back (the app's IBackButton)
-        /// gets it; else the activity's OnBackPressed.</summary>
+        /// <summary>Back: a dialog shown is cancelled; else the activity's OnBackPressed (the app's activity hands it to
+        /// its screen on top that handles Back).</summary>
         public void Back()
         {
             _looper.Post(() =>
             {
                 var activity = ActivityThread.Top;
                 if (activity == null) return;
-                if (activity.Dialogs.Count > 0)
-                {
-                    activity.Dialogs.Last().OnBackPressed();
-                    return;
-                }
-                var fragment = (activity as FragmentActivity)?.SupportFragmentManager.Fragments.LastOrDefault(f => BackButton(f) != null);
-                if (fragment == null)
-                {
-                    activity.OnBackPressed();
-                    return;
-                }
-                try
-                {
-                    BackButton(fragment).Invoke(fragment, null);
-                }
-                catch (TargetInvocationException e)
-                {
-                    ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                }
+                if (activity.Dialogs.Count > 0) activity.Dialogs.Last().OnBackPressed();
+                else activity.OnBackPressed();
             });
         }
-
-        /// <summary>The app's IBackButton.OnBackButtonClick, when the fragment implements it.</summary>
-        static MethodInfo BackButton(Fragment fragment) =>
-            fragment.GetType().GetInterfaces().FirstOrDefault(i => i.Name == "IBackButton")?.GetMethod("OnBackButtonClick");
 
         /// <summary>Presses the button with that label on the dialog on top.</summary>
         public void Press(string label)

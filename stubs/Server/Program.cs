@@ -34,6 +34,8 @@ namespace AlteVan.Server
             builder.Services.AddSingleton(ServerState.Load(seedFile));
             var app = builder.Build();
             PushEndpoints.Map(app);
+            CustomerEndpoints.Map(app);
+            FacebookGraphEndpoints.Map(app);
             return app;
         }
 

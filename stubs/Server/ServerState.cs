@@ -9,6 +9,10 @@ namespace AlteVan.Server
     {
         public List<PushRegistration> PushRegistrations { get; set; } = new List<PushRegistration>();
 
+        public List<Customer> Customers { get; set; } = new List<Customer>();
+
+        public List<AreaSettings> Areas { get; set; } = new List<AreaSettings>();
+
         public static ServerState Load(string seedFile)
         {
             return JsonSerializer.Deserialize<ServerState>(File.ReadAllText(seedFile), Program.Configure(new JsonSerializerOptions()));

@@ -1,5 +1,7 @@
 using Android.App;
 using AndroidX.AppCompat.App;
+using alteVan.Interfaces;
+using alteVan.Managers;
 
 namespace alteVan.Activities
 {
@@ -38,6 +40,21 @@ namespace alteVan.Activities
         public void SetFragmentTitle(string title)
         {
             Title = title;
+        }
+
+        /// <summary>
+        /// Back goes to the app's screen on top when it handles Back itself; else the fragment back stack pops, or the
+        /// activity finishes.
+        /// </summary>
+        public override void OnBackPressed()
+        {
+            if (FragmentsManager.Instance.GetTopFragment(this) is IBackButton screen)
+            {
+                screen.OnBackButtonClick();
+                return;
+            }
+
+            base.OnBackPressed();
         }
 
         /// <summary>

@@ -3,11 +3,15 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
+using GalaSoft.MvvmLight.Ioc;
+using alteVan.Interfaces;
+using alteVan.Managers;
 
 namespace alteVan.Activities
 {
     /// <summary>
-    /// The app's start: the toolbar, the navigation menu and the mainFragmentLayout container the screens go in.
+    /// The app's start: registers the app's services; the toolbar, the navigation menu and the mainFragmentLayout
+    /// container the screens go in.
     /// </summary>
     [Activity(Label = "@string/app_name", MainLauncher = true)]
     public class MainActivity : CommonActivity
@@ -18,6 +22,8 @@ namespace alteVan.Activities
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            SimpleIoc.Default.Register<IMetricsManager, MetricsManager>();
+            SimpleIoc.Default.Register<ICrashManager, CrashManager>();
             SetContentView(Resource.Layout.activity_main);
             _toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
             SetSupportActionBar(_toolbar);

@@ -25,5 +25,17 @@ namespace alteVan.MelbeMex.Helpers
         }
 
         public string ConfigurePushNotifications => BaseAddress + "api/PushNotifications/Configure";
+
+        public string VerifyCustomer => BaseAddress + "api/Customer/VerifyCustomer";
+
+        public string ConfirmMobileVerificationCode => BaseAddress + "api/Customer/ConfirmMobileVerificationCode";
+
+        public string ResendVerification => BaseAddress + "api/Customer/ResendVerification";
+
+        public string CancelRegistration => BaseAddress + "api/Customer/CancelRegistration";
+
+        public string UserRelatedData => BaseAddress + "api/Customer/UserRelatedData";
+
+        public string CurrentAreaSettings => BaseAddress + "api/Configuration/CurrentAreaSettings";
     }
 }

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Linq;
+using AndroidX.Fragment.App;
+
+namespace alteVan.Managers
+{
+    /// <summary>
+    /// Opens and closes the app's screens (fragments) in an activity's container, and keeps the app's own stack of
+    /// the screens open, the last on top, which Back goes to.
+    /// </summary>
+    public class FragmentsManager
+    {
+        private static FragmentsManager _instance;
+
+        public static FragmentsManager Instance => _instance ?? (_instance = new FragmentsManager());
+
+        private readonly List<Fragment> _customStack = new List<Fragment>();
+
+        private FragmentsManager()
+        {
+        }
+
+        /// <summary>
+        /// The screen on top of the custom stack that is still open in the activity, or null.
+        /// </summary>
+        public Fragment GetTopFragment(FragmentActivity activity)
+        {
+            return _customStack.LastOrDefault(f => f.IsAdded && f.Activity == activity);
+        }
+
+        /// <summary>
+        /// Opens the fragment over the container's screen, on the back stack under its type's name; a fragment to
+        /// replace is closed in the same step.
+        /// </summary>
+        public void AddFragment(FragmentActivity activity, int containerId, Fragment fragment, Fragment fragmentToReplace)
+        {
+            var transaction = activity.SupportFragmentManager.BeginTransaction();
+            if (fragmentToReplace != null)
+            {
+                transaction.Remove(fragmentToReplace);
+                _customStack.Remove(fragmentToReplace);
+            }
+
+            transaction.Add(containerId, fragment, fragment.GetType().Name).AddToBackStack(fragment.GetType().Name).Commit();
+            _customStack.Add(fragment);
+        }
+
+        /// <summary>
+        /// Closes the fragment: off the custom stack when asked, and by popping its back stack entry (with those
+        /// above it) when asked, else by removing it alone.
+        /// </summary>
+        public void RemoveFragment(FragmentActivity activity, Fragment fragment, bool removeFromCustomStack, bool popBackStack)
+        {
+            if (removeFromCustomStack)
+            {
+                _customStack.Remove(fragment);
+            }
+
+            if (popBackStack)
+            {
+                activity.SupportFragmentManager.PopBackStack(fragment.Tag, FragmentManager.PopBackStackInclusive);
+            }
+            else
+            {
+                activity.SupportFragmentManager.BeginTransaction().Remove(fragment).Commit();
+            }
+        }
+
+        public void ClearCustomStack()
+        {
+            _customStack.Clear();
+        }
+    }
+}

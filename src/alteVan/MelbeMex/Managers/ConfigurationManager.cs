@@ -1,0 +1,40 @@
+using System.Net.Http;
+using System.Threading.Tasks;
+using alteVan.MelbeMex.Helpers;
+using alteVan.MelbeMex.Model.Entities;
+using alteVan.MelbeMex.Model.Requests;
+using alteVan.MelbeMex.Model.Responses;
+
+namespace alteVan.MelbeMex.Managers
+{
+    /// <summary>
+    /// Loads the settings the app works with from the backend into AppSettings.
+    /// </summary>
+    public class ConfigurationManager
+    {
+        private static ConfigurationManager _instance;
+
+        public static ConfigurationManager Instance => _instance ?? (_instance = new ConfigurationManager());
+
+        private ConfigurationManager()
+        {
+        }
+
+        /// <summary>
+        /// The settings of the customer's area, kept in AppSettings.AreaSettings.
+        /// </summary>
+        public async Task<AppResponse<AreaSettings>> LoadCurrentAreaSettings()
+        {
+            var request = RequestHelper.Instance.CreateAppRequest<CustomerRequestData>();
+            request.Data = new CustomerRequestData { Email = AppSettings.Instance.CustomerDetails.Email };
+            var response = await HttpClientManager.Instance.SendRequest<AppResponse<AreaSettings>, AppRequest<CustomerRequestData>>(
+                WebAPIUrls.Instance.CurrentAreaSettings, HttpMethod.Post, request);
+            if (response?.Header?.Success == true)
+            {
+                AppSettings.Instance.AreaSettings = response.Data;
+            }
+
+            return response;
+        }
+    }
+}
