@@ -30,12 +30,6 @@ namespace Android.App
 
             public Builder SetMessage(Java.Lang.ICharSequence message) => SetMessage(message?.ToString());
 
-            public Builder SetCancelable(bool cancelable)
-            {
-                _dialog.SetCancelable(cancelable);
-                return this;
-            }
-
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) =>
                 SetButton(text, handler, (int)DialogButtonType.Positive);
 
@@ -69,7 +63,6 @@ namespace Android.Content
     {
         Positive = -1,
         Negative = -2,
-        Neutral = -3,
     }
 
     public partial class DialogClickEventArgs : EventArgs

@@ -8,7 +8,6 @@ namespace Android.Text
     public enum FromHtmlOptions
     {
         ModeLegacy = 0,
-        ModeCompact = 63,
     }
 
     public partial interface ISpanned : Java.Lang.ICharSequence
