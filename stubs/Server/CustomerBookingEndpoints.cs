@@ -36,11 +36,6 @@ namespace AlteVan.Server
         public bool IsDefault { get; set; }
     }
 
-    public class CustomerBookingRequest
-    {
-        public string Email { get; set; }
-    }
-
     public static class CustomerBookingEndpoints
     {
         public static void Map(WebApplication app)
@@ -69,7 +64,7 @@ namespace AlteVan.Server
         /// <summary>An endpoint about the customer the request's Email names; an unknown one is refused.</summary>
         static void Post(WebApplication app, string path, Func<CustomerBookingSettings, ServerState, object> answer)
         {
-            app.MapPost(path, (AppRequest<CustomerBookingRequest> request, ServerState state) =>
+            app.MapPost(path, (AppRequest<CustomerRequest> request, ServerState state) =>
             {
                 lock (state)
                 {

@@ -6,6 +6,8 @@ using AndroidX.AppCompat.Widget;
 using GalaSoft.MvvmLight.Ioc;
 using alteVan.Interfaces;
 using alteVan.Managers;
+using alteVan.MelbeMex;
+using alteVan.MelbeMex.Managers;
 
 namespace alteVan.Activities
 {
@@ -28,6 +30,22 @@ namespace alteVan.Activities
             _toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
             SetSupportActionBar(_toolbar);
             _navigationMenu = FindViewById<LinearLayout>(Resource.Id.navigationMenu);
+            if (AppSettings.Instance.CustomerDetails != null)
+            {
+                LoadBookingSettings();
+            }
+        }
+
+        /// <summary>
+        /// Loads what the booking screens read from AppSettings for the signed-in customer: the car types, the fleets,
+        /// their booking defaults and their payment settings.
+        /// </summary>
+        private async void LoadBookingSettings()
+        {
+            await ConfigurationManager.Instance.LoadCarTypes();
+            await ConfigurationManager.Instance.LoadFleets();
+            await UserManager.Instance.LoadCustomerBookingDefaults();
+            await UserManager.Instance.LoadPaymentSettings();
         }
 
         public void RemoveNavigationMenu()

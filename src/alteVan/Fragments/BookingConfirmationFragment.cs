@@ -5,27 +5,17 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.Content;
-using Android.Content.PM;
 using Android.Gms.Maps;
 using Android.Graphics;
-using Android.Locations;
-using Android.Net.Http;
 using Android.OS;
-using Android.Provider;
 using Android.Runtime;
 using Android.Text;
 using Android.Util;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
-using AndroidX.Core.Content;
-using AndroidX.RecyclerView.Widget;
 using GalaSoft.MvvmLight.Ioc;
 using alteVan.Activities;
-using alteVan.Adapters;
-using alteVan.Adapters.Autocommplete;
-using alteVan.Entities;
-using alteVan.Entities.Request;
 using alteVan.Fragments.Dialogs;
 using alteVan.Interfaces;
 using alteVan.Managers;
@@ -39,17 +29,12 @@ using alteVan.MelbeMex.Model.Common.Enums;
 using alteVan.MelbeMex.Model.Entities;
 using alteVan.MelbeMex.Model.Requests;
 using alteVan.MelbeMex.Model.Responses;
-using alteVan.Singletons;
 using alteVan.ViewModels;
 using Android.Graphics.Drawables;
 using System.IO;
-using Android.Text.Method;
-using alteVan.MelbeMex.Repository;
 using Xamarin.Android.Net;
 using GalaSoft.MvvmLight.Helpers;
 using Android.App;
-using Google.Android.Material.Button;
-using AndroidX.CoordinatorLayout.Widget;
 using static GalaSoft.MvvmLight.Helpers.Extensions;
 
 namespace alteVan.Fragments
@@ -115,7 +100,7 @@ namespace alteVan.Fragments
         {
             // The initial ETA comes from the caller. It is replaced once nearby-vehicle routes are
             // computed.
-            _vm = new BookingConfirmationVm(AppSettings.Instance.MainMapVm.GetCurrentBooking) { ETA = eta.ToString("G") };
+            _vm = new BookingConfirmationVm(AppSettings.Instance.MainMapVm.GetCurrentBooking) { ETA = Math.Ceiling(eta).ToString("G") };
             _transitionCompleteAction = transitionCompleteAction;
         }
         public BookingConfirmationFragment() : base() { }

@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using alteVan.Fragments;
+using Android.Gms.Maps;
 using AndroidX.Fragment.App;
 
 namespace alteVan.Managers
@@ -34,7 +37,19 @@ namespace alteVan.Managers
         /// </summary>
         public void AddFragment(FragmentActivity activity, int containerId, Fragment fragment, Fragment fragmentToReplace)
         {
-            var transaction = activity.SupportFragmentManager.BeginTransaction();
+            Add(activity.SupportFragmentManager.BeginTransaction(), containerId, fragment, fragmentToReplace);
+        }
+
+        /// <summary>
+        /// Opens the fragment as AddFragment does, with its enter and exit animations.
+        /// </summary>
+        public void AddFragmentWithAnimation(FragmentActivity activity, int containerId, Fragment fragment, int enterAnimation, int exitAnimation)
+        {
+            Add(activity.SupportFragmentManager.BeginTransaction().SetCustomAnimations(enterAnimation, exitAnimation), containerId, fragment, null);
+        }
+
+        private void Add(FragmentTransaction transaction, int containerId, Fragment fragment, Fragment fragmentToReplace)
+        {
             if (fragmentToReplace != null)
             {
                 transaction.Remove(fragmentToReplace);
@@ -69,6 +84,33 @@ namespace alteVan.Managers
         public void ClearCustomStack()
         {
             _customStack.Clear();
+        }
+
+        /// <summary>
+        /// Raised when the booking screen should show its route and the vehicles near the pickup (issue 7).
+        /// </summary>
+        public event EventHandler OnPerformMearbyCars;
+
+        /// <summary>
+        /// Puts a map in the container, in place of any map there, once the container is on the screen; its map is
+        /// handed over through GetMapAsync.
+        /// </summary>
+        public SupportMapFragment LoadMapFragment(FragmentActivity activity, int containerId)
+        {
+            var mapFragment = new SupportMapFragment();
+            activity.SupportFragmentManager.BeginTransaction().Replace(containerId, mapFragment).Commit();
+            return mapFragment;
+        }
+
+        /// <summary>
+        /// Closes the address screens still open over the booking.
+        /// </summary>
+        public void RemoveAddressSelectionActivity(FragmentActivity activity)
+        {
+            foreach (var screen in _customStack.OfType<AddressSelectionFragment>().ToList())
+            {
+                RemoveFragment(activity, screen, true, true);
+            }
         }
     }
 }

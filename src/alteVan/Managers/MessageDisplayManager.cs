@@ -1,4 +1,6 @@
+using System;
 using Android.App;
+using Android.Content;
 using Android.Text;
 
 namespace alteVan.Managers
@@ -37,6 +39,16 @@ namespace alteVan.Managers
             }
 
             builder.Show();
+        }
+    
+        /// <summary>
+        /// A question with two answers, each running its handler; it stays until answered unless cancelable.
+        /// </summary>
+        public void DisplayPromtBoxFocus(string title, string message, Activity activity, EventHandler<DialogClickEventArgs> negativeAction,
+            EventHandler<DialogClickEventArgs> positiveAction, string negativeText, string positiveText, bool cancelable)
+        {
+            new AlertDialog.Builder(activity).SetTitle(title).SetMessage(message).SetCancelable(cancelable)
+                .SetNegativeButton(negativeText, negativeAction).SetPositiveButton(positiveText, positiveAction).Show();
         }
     }
 }

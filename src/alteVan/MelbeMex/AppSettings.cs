@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using alteVan.MelbeMex.Model.Common.Enums;
 using alteVan.MelbeMex.Model.Entities;
+using alteVan.ViewModels;
 
 namespace alteVan.MelbeMex
 {
@@ -26,5 +29,44 @@ namespace alteVan.MelbeMex
         /// The picture of a customer who signed up with Facebook, as the image file's bytes.
         /// </summary>
         public byte[] ProfilePhoto { get; set; }
+
+        private MainMapVm _mainMapVm;
+
+        /// <summary>
+        /// The main map's booking in the making, which the booking screens work on.
+        /// </summary>
+        public MainMapVm MainMapVm => _mainMapVm ?? (_mainMapVm = new MainMapVm());
+
+        public List<CarType> CarTypes { get; set; }
+
+        public List<FleetServiceSettings> Fleets { get; set; }
+
+        public CustomerBookingDefaults CustomerBookingDefaults { get; set; }
+
+        public RoamingPreferences DefaultRoamingPreferences { get; set; }
+
+        /// <summary>
+        /// The payment methods the customer may use, their registered cards and the payment gateways.
+        /// </summary>
+        public List<BookingPaymentMethod> PaymentMethods { get; set; }
+
+        public List<CreditCardSchedule> CreditCards { get; set; }
+
+        public List<PaymentGatewaySettings> PaymentGateways { get; set; }
+
+        /// <summary>
+        /// True when the customer may only pay the driver in cash.
+        /// </summary>
+        public bool CashOnlyEnabled { get; set; }
+
+        /// <summary>
+        /// The companies (outload targets) that can take the booking from its pickup.
+        /// </summary>
+        public List<OutloadTargetSelectionEntry> AvailableNetworks { get; set; }
+
+        /// <summary>
+        /// The vehicles last seen near the pickup.
+        /// </summary>
+        public List<VehicleDetails> NearByVehicles { get; set; }
     }
 }

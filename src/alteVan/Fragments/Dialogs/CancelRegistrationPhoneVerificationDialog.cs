@@ -1,7 +1,7 @@
 using System;
 using Android.App;
 using Android.OS;
-using AndroidX.Fragment.App;
+using DialogFragment = AndroidX.Fragment.App.DialogFragment;
 
 namespace alteVan.Fragments.Dialogs
 {

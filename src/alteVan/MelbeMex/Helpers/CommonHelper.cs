@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using alteVan.MelbeMex.Model.Common.Enums;
+using alteVan.MelbeMex.Model.Entities;
 using Android.App;
 using Android.Content;
 using Android.Views.InputMethods;
@@ -24,6 +29,83 @@ namespace alteVan.MelbeMex.Helpers
         {
             var inputMethodManager = (InputMethodManager)activity.GetSystemService(Context.InputMethodService);
             inputMethodManager.HideSoftInputFromWindow(activity.CurrentFocus?.WindowToken, HideSoftInputFlags.None);
+        }
+    
+        public int ConvertDpToPixel(float dp, Activity activity)
+        {
+            return (int)Math.Round(dp * activity.Resources.DisplayMetrics.Density);
+        }
+
+        /// <summary>
+        /// The customer's payment methods that the booking's fleet takes.
+        /// </summary>
+        public List<BookingPaymentMethod> GetAvailablePaymentMethods()
+        {
+            var fleet = AppSettings.Instance.MainMapVm.FleetDetails;
+            return (AppSettings.Instance.PaymentMethods ?? new List<BookingPaymentMethod>())
+                .Where(m => fleet?.PaymentMethods == null || fleet.PaymentMethods.Contains(m)).ToList();
+        }
+
+        /// <summary>
+        /// The car types the booking's fleet offers.
+        /// </summary>
+        public List<CarType> GetAvalableCarTypes()
+        {
+            var fleet = AppSettings.Instance.MainMapVm.FleetDetails;
+            return (AppSettings.Instance.CarTypes ?? new List<CarType>())
+                .Where(c => fleet?.CarTypeIdentifiers == null || fleet.CarTypeIdentifiers.Contains(c.Identifier)).ToList();
+        }
+
+        /// <summary>
+        /// The card the customer marked as default, else their first; null without cards.
+        /// </summary>
+        public CreditCardSchedule GetDefaultCreditCard()
+        {
+            var cards = AppSettings.Instance.CreditCards;
+            return cards?.FirstOrDefault(c => c.IsDefault) ?? cards?.FirstOrDefault();
+        }
+
+        public PaymentGatewaySettings GetDefaultPaymentGatewaySettings()
+        {
+            return AppSettings.Instance.PaymentGateways?.FirstOrDefault(g => g.IsDefault);
+        }
+
+        public string FareEstimateFixedPriceDisclaimer()
+        {
+            return Application.Context.GetString(Resource.String.fare_estimate_fixed_price_disclaimer);
+        }
+
+        public string FareEstimateMeteredDisclaimer()
+        {
+            return Application.Context.GetString(Resource.String.fare_estimate_metered_disclaimer);
+        }
+
+        /// <summary>
+        /// The page that tells of the fees on bookings and in-app payments.
+        /// </summary>
+        public string GetServiceFeeLinkLink()
+        {
+            return Application.Context.GetString(Resource.String.service_fee_link);
+        }
+
+        public bool IsCreditCardPreAuthRequired()
+        {
+            throw new NotImplementedException("The card pre-authorisation rule comes with the booking request (issue 8).");
+        }
+
+        public bool IsFixedFareavailable()
+        {
+            throw new NotImplementedException("The fixed-price offer's rule comes with the booking request (issue 8).");
+        }
+
+        public MarkerLabelPosition GetMarkerLabelPosition(int width, int height, ScreenCoordinates markerPosition, int markerHeight)
+        {
+            throw new NotImplementedException("Placing the labels beside their markers comes with the map (issue 7).");
+        }
+
+        public bool IsMarkerLabelShouldBeAnimated(int dx, int dy, int markerHeight, Position position, int width, int height)
+        {
+            throw new NotImplementedException("Placing the labels beside their markers comes with the map (issue 7).");
         }
     }
 }

@@ -47,5 +47,7 @@ namespace alteVan.MelbeMex.Helpers
         public string CustomerBookingDefaults => BaseAddress + "api/Customer/BookingDefaults";
 
         public string CustomerPaymentSettings => BaseAddress + "api/Customer/PaymentSettings";
+
+        public string OutloadTargets => BaseAddress + "api/Booking/OutloadTargets";
     }
 }

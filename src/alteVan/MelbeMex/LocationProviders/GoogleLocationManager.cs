@@ -2,11 +2,30 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using alteVan.MelbeMex.Model.Entities;
+using Android.App;
 
 namespace alteVan.MelbeMex.LocationProviders
 {
     public class GoogleLocationManager
     {
+        private static GoogleLocationManager _instance;
+
+        public static GoogleLocationManager Instance => _instance ?? (_instance = new GoogleLocationManager());
+
+        private GoogleLocationManager()
+        {
+        }
+
+        /// <summary>
+        /// The key the booking screen's page uses Google's Maps JavaScript API with (the google_browser_api_key setting).
+        /// </summary>
+        public string GoogleBrowserApiKey => Application.Context.GetString(Resource.String.google_browser_api_key);
+
+        /// <summary>
+        /// Raised with the encoded route once the way from the pickup to the destination is known (issue 7).
+        /// </summary>
+        public event EventHandler<string> OnRouteUpdated;
+
         /// <summary>
         /// Google's encoded polyline of the points: each coordinate rounded to 1e-5 degrees and written as the
         /// difference from the point before, shifted left one bit (inverted when negative), in 5-bit chunks from the

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using alteVan.MelbeMex.Helpers;
@@ -32,6 +33,36 @@ namespace alteVan.MelbeMex.Managers
             if (response?.Header?.Success == true)
             {
                 AppSettings.Instance.AreaSettings = response.Data;
+            }
+
+            return response;
+        }
+    
+        /// <summary>
+        /// The car types on offer, kept in AppSettings.CarTypes.
+        /// </summary>
+        public async Task<AppResponse<List<CarType>>> LoadCarTypes()
+        {
+            var response = await HttpClientManager.Instance.SendRequest<AppResponse<List<CarType>>, AppRequest<object>>(
+                WebAPIUrls.Instance.CarTypes, HttpMethod.Post, RequestHelper.Instance.CreateAppRequest<object>());
+            if (response?.Header?.Success == true)
+            {
+                AppSettings.Instance.CarTypes = response.Data;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// The fleets and their service settings, kept in AppSettings.Fleets.
+        /// </summary>
+        public async Task<AppResponse<List<FleetServiceSettings>>> LoadFleets()
+        {
+            var response = await HttpClientManager.Instance.SendRequest<AppResponse<List<FleetServiceSettings>>, AppRequest<object>>(
+                WebAPIUrls.Instance.Fleets, HttpMethod.Post, RequestHelper.Instance.CreateAppRequest<object>());
+            if (response?.Header?.Success == true)
+            {
+                AppSettings.Instance.Fleets = response.Data;
             }
 
             return response;

@@ -1,6 +1,8 @@
+using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using alteVan.MelbeMex.Helpers;
+using alteVan.MelbeMex.Model.Entities;
 using alteVan.MelbeMex.Model.Requests;
 using alteVan.MelbeMex.Model.Responses;
 
@@ -61,6 +63,46 @@ namespace alteVan.MelbeMex.Managers
             if (response?.Header?.Success == true)
             {
                 AppSettings.Instance.CustomerDetails = response.Data.CustomerDetails;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// Raised with the customer's booking defaults once they are loaded.
+        /// </summary>
+        public event EventHandler<CustomerBookingDefaults> OnCustomerBookingDefaultsUpdate;
+
+        /// <summary>
+        /// The customer's booking defaults and roaming preferences, kept in AppSettings.
+        /// </summary>
+        public async Task<AppResponse<CustomerBookingDefaultsResponseData>> LoadCustomerBookingDefaults()
+        {
+            var response = await Send<CustomerBookingDefaultsResponseData, CustomerRequestData>(WebAPIUrls.Instance.CustomerBookingDefaults,
+                new CustomerRequestData { Email = AppSettings.Instance.CustomerDetails.Email });
+            if (response?.Header?.Success == true)
+            {
+                AppSettings.Instance.CustomerBookingDefaults = response.Data.BookingDefaults;
+                AppSettings.Instance.DefaultRoamingPreferences = response.Data.RoamingPreferences;
+                OnCustomerBookingDefaultsUpdate?.Invoke(this, response.Data.BookingDefaults);
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// The customer's payment methods, cards and payment gateways, kept in AppSettings.
+        /// </summary>
+        public async Task<AppResponse<PaymentSettingsResponseData>> LoadPaymentSettings()
+        {
+            var response = await Send<PaymentSettingsResponseData, CustomerRequestData>(WebAPIUrls.Instance.CustomerPaymentSettings,
+                new CustomerRequestData { Email = AppSettings.Instance.CustomerDetails.Email });
+            if (response?.Header?.Success == true)
+            {
+                AppSettings.Instance.PaymentMethods = response.Data.PaymentMethods;
+                AppSettings.Instance.CreditCards = response.Data.CreditCards;
+                AppSettings.Instance.PaymentGateways = response.Data.PaymentGateways;
+                AppSettings.Instance.CashOnlyEnabled = response.Data.CashOnlyEnabled;
             }
 
             return response;

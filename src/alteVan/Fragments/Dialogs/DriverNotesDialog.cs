@@ -1,0 +1,23 @@
+using System;
+using Android.App;
+using Android.Content;
+
+namespace alteVan.Fragments.Dialogs
+{
+    /// <summary>
+    /// Notes for the driver. The booking screen keeps its button hidden, so nothing shows this dialog.
+    /// </summary>
+    public class DriverNotesDialog : DialogFragment
+    {
+        private readonly Context _context;
+        private readonly string _remarks;
+        private readonly Action<string> _onSave;
+
+        public DriverNotesDialog(Context context, string remarks, Action<string> onSave)
+        {
+            _context = context;
+            _remarks = remarks;
+            _onSave = onSave;
+        }
+    }
+}
