@@ -1,5 +1,6 @@
 // Stand-in of Android.Text.Html and ISpanned: HTML turned into the text a TextView shows (tags dropped, line
-// breaks kept, entities decoded); links show as their text.
+// breaks kept, entities decoded); a link shows as its text with its address after it in brackets, as nothing is
+// drawn to underline it.
 using System.Net;
 using System.Text.RegularExpressions;
 
@@ -19,6 +20,7 @@ namespace Android.Text
         public static ISpanned FromHtml(string source, FromHtmlOptions flags)
         {
             var text = Regex.Replace(source ?? "", @"<br\s*/?>|</p>", "\n", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"<a\s[^>]*href\s*=\s*""([^""]*)""[^>]*>(.*?)</a>", "$2 [$1]", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             return new SpannedString(WebUtility.HtmlDecode(Regex.Replace(text, "<[^>]*>", "")).Trim());
         }
     }

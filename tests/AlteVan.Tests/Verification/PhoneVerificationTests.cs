@@ -31,15 +31,9 @@ namespace AlteVan.Tests.Verification
             _phone.Start();
         }
 
-        /// <summary>The phone's activities are one for the process: this test's are closed for the next.</summary>
         public void Dispose()
         {
-            while (!_phone.Finished)
-            {
-                var activity = _phone.TopActivity;
-                _phone.RunOnUiThread(activity.Finish);
-                _phone.WaitForIdle();
-            }
+            _phone.FinishAll();
             _backend.Dispose();
         }
 
