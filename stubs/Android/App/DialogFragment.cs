@@ -25,19 +25,13 @@ namespace Android.App
     {
         public Activity Activity { get; private set; }
 
-        public string Tag { get; private set; }
-
-        public Dialog Dialog { get; private set; }
-
         /// <summary>A plain dialog unless the subclass makes its own.</summary>
         public virtual Dialog OnCreateDialog(Bundle savedInstanceState) => new Dialog(Activity);
 
         public void Show(FragmentManager manager, string tag)
         {
             Activity = manager.Host;
-            Tag = tag;
-            Dialog = OnCreateDialog(null);
-            Dialog.Show();
+            OnCreateDialog(null).Show();
         }
     }
 }
