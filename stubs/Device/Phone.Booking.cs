@@ -9,6 +9,7 @@ using alteVan.Fragments;
 using alteVan.Managers;
 using alteVan.MelbeMex;
 using alteVan.MelbeMex.Helpers;
+using alteVan.MelbeMex.LocationProviders;
 using alteVan.MelbeMex.Model.Common;
 using alteVan.MelbeMex.Model.Common.Enums;
 using alteVan.MelbeMex.Model.Entities;
@@ -35,7 +36,8 @@ namespace Device
         }
 
         /// <summary>The main map's step: its booking gets the pickup and destination the customer chose, the first
-        /// fleet, the customer's default car type and payment, and the confirmation screen opens with the ETA.</summary>
+        /// fleet, the customer's default car type and payment, its route is asked of Google's directions service,
+        /// and the confirmation screen opens with the ETA.</summary>
         [Command("booking <eta> <lat>,<lng> <pickup address> | <lat>,<lng> <destination address>: the main map opens booking confirmation for that trip, a car <eta> minutes away")]
         void BookingCommand(string args)
         {
@@ -47,7 +49,7 @@ namespace Device
             var destination = Place(addresses[1]) ?? throw new DeviceException(usage);
             var activity = FragmentHost();
             if (_looper.Invoke(() => AppSettings.Instance.Fleets) == null) throw new DeviceException("no customer's booking settings are loaded (signin <email> first)");
-            RunOnUiThread(() =>
+            RunOnUiThread(async () =>
             {
                 var mainMap = AppSettings.Instance.MainMapVm;
                 var booking = mainMap.GetCurrentBooking;
@@ -58,6 +60,7 @@ namespace Device
                 booking.FareType = AppSettings.Instance.CustomerBookingDefaults?.FareType ?? BookingFareType.Metered;
                 mainMap.Pickup = pickup;
                 mainMap.Destination = destination;
+                await GoogleLocationManager.Instance.UpdateRoute(pickup.Address.GEOLocation, destination.Address.GEOLocation);
                 FragmentsManager.Instance.AddFragment(activity, Resource.Id.mainFragmentLayout, new BookingConfirmationFragment(eta), null);
             });
         }

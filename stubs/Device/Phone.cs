@@ -195,6 +195,7 @@ namespace Device
             }
             var text = view.Describe();
             if (text != null) line.Append(' ').Append(text);
+            if (view.Moved) line.Append($" at {(int)view.GetX()},{(int)view.GetY()}");
             if (!view.Enabled) line.Append(" (disabled)");
             return line.ToString();
         }

@@ -143,7 +143,7 @@ namespace AlteVan.Server
         }
 
         /// <summary>The great-circle distance between the two points.</summary>
-        static double Kilometres(Location from, Location to)
+        internal static double Kilometres(Location from, Location to)
         {
             const double radius = 6371.0;
             double Radians(double degrees) => degrees * Math.PI / 180;

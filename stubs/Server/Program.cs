@@ -37,6 +37,8 @@ namespace AlteVan.Server
             CustomerEndpoints.Map(app);
             FacebookGraphEndpoints.Map(app);
             FleetEndpoints.Map(app);
+            VehicleEndpoints.Map(app);
+            GoogleDirectionsEndpoints.Map(app);
             CustomerBookingEndpoints.Map(app);
             return app;
         }

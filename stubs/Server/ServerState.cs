@@ -17,6 +17,11 @@ namespace AlteVan.Server
 
         public List<Fleet> Fleets { get; set; } = new List<Fleet>();
 
+        /// <summary>The companies the fleet's vehicles drive for, and the vehicles.</summary>
+        public List<Network> Networks { get; set; } = new List<Network>();
+
+        public List<Vehicle> Vehicles { get; set; } = new List<Vehicle>();
+
         /// <summary>The fixed prices quoted in fare estimates, by reference.</summary>
         public List<FixedPriceQuote> FixedPriceQuotes { get; set; } = new List<FixedPriceQuote>();
 

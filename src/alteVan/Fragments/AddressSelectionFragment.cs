@@ -3,6 +3,7 @@ using System.Globalization;
 using alteVan.Interfaces;
 using alteVan.Managers;
 using alteVan.MelbeMex;
+using alteVan.MelbeMex.LocationProviders;
 using alteVan.MelbeMex.Model.Common;
 using alteVan.MelbeMex.Model.Entities;
 using Android.OS;
@@ -14,7 +15,8 @@ namespace alteVan.Fragments
 {
     /// <summary>
     /// Changes the main map booking's pickup or destination: the address as text and its location as
-    /// "latitude,longitude"; the pickup's shows how soon a car can be there.
+    /// "latitude,longitude"; the pickup's shows how soon a car can be there. The main map's route is asked anew
+    /// before the screen closes.
     /// </summary>
     public class AddressSelectionFragment : Fragment, IBackButton
     {
@@ -40,7 +42,7 @@ namespace alteVan.Fragments
             return view;
         }
 
-        private void BtnDone_Click(object sender, EventArgs e)
+        private async void BtnDone_Click(object sender, EventArgs e)
         {
             var parts = _txtAddressLocation.Text.Split(',');
             if (string.IsNullOrWhiteSpace(_txtAddress.Text) || parts.Length != 2
@@ -59,6 +61,12 @@ namespace alteVan.Fragments
             else
             {
                 AppSettings.Instance.MainMapVm.Destination = chosen;
+            }
+
+            var booking = AppSettings.Instance.MainMapVm.GetCurrentBooking;
+            if (booking.Pickup?.Address?.GEOLocation != null && booking.Destination?.Address?.GEOLocation != null)
+            {
+                await GoogleLocationManager.Instance.UpdateRoute(booking.Pickup.Address.GEOLocation, booking.Destination.Address.GEOLocation);
             }
 
             OnBackButtonClick();

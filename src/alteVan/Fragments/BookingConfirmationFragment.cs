@@ -1171,7 +1171,7 @@ namespace alteVan.Fragments
                 lock (_locker)
                 {
                     // While a label animation is running, the flag makes further map moves skip
-                    // repositioning until its end action clears the flag.
+                    // repositioning until its end action clears the flag and places the label again.
                     if (_stopPickupAnimation) return;
 
                     var point = map.Projection.ToScreenLocation(_pickupMarker.Position);
@@ -1191,7 +1191,7 @@ namespace alteVan.Fragments
                                      .Y(labelScreenPosition.Y)
                                      .SetDuration(150)
                                      .WithStartAction(new Java.Lang.Runnable(() => _stopPickupAnimation = true))
-                                     .WithEndAction(new Java.Lang.Runnable(() => _stopPickupAnimation = false))
+                                     .WithEndAction(new Java.Lang.Runnable(() => { _stopPickupAnimation = false; ShowPickupInfoWindow(map); }))
                                      .Start();
 
                         _lastPickupMarkerPosition = labelScreenPosition.Position;
@@ -1234,7 +1234,7 @@ namespace alteVan.Fragments
                                      .Y(labelScreenPosition.Y)
                                      .SetDuration(150)
                                      .WithStartAction(new Java.Lang.Runnable(() => _stopDestinationAnimation = true))
-                                     .WithEndAction(new Java.Lang.Runnable(() => _stopDestinationAnimation = false))
+                                     .WithEndAction(new Java.Lang.Runnable(() => { _stopDestinationAnimation = false; ShowDestinationInfoWindow(map); }))
                                      .Start();
 
                         _lastDestinationMarkerPosition = labelScreenPosition.Position;
@@ -1257,6 +1257,7 @@ namespace alteVan.Fragments
         [Java.Interop.Export]
         public void VehicleDirectionsResults(string result)
         {
+            if (!Looper.MainLooper.IsCurrentThread) { Activity?.RunOnUiThread(() => VehicleDirectionsResults(result)); return; }
             if (!string.IsNullOrEmpty(result))
             {
                 try

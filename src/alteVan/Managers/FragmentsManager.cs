@@ -62,7 +62,8 @@ namespace alteVan.Managers
 
         /// <summary>
         /// Closes the fragment: off the custom stack when asked, and by popping its back stack entry (with those
-        /// above it) when asked, else by removing it alone.
+        /// above it) when asked, else by removing it alone. A booking screen left on top that can show the vehicles
+        /// near its pickup is told to (OnPerformMearbyCars).
         /// </summary>
         public void RemoveFragment(FragmentActivity activity, Fragment fragment, bool removeFromCustomStack, bool popBackStack)
         {
@@ -79,6 +80,11 @@ namespace alteVan.Managers
             {
                 activity.SupportFragmentManager.BeginTransaction().Remove(fragment).Commit();
             }
+
+            if (GetTopFragment(activity) is BookingConfirmationFragment mapScreen && mapScreen != fragment && mapScreen.CanPerformNearbyCars)
+            {
+                OnPerformMearbyCars?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         public void ClearCustomStack()
@@ -87,7 +93,8 @@ namespace alteVan.Managers
         }
 
         /// <summary>
-        /// Raised when the booking screen should show its route and the vehicles near the pickup (issue 7).
+        /// Raised when a screen over the booking screen closed, so the booking screen, on top again, shows its route
+        /// and the vehicles near the pickup once more.
         /// </summary>
         public event EventHandler OnPerformMearbyCars;
 

@@ -142,8 +142,10 @@ namespace Android.App
         internal override int Measure(bool horizontal) =>
             horizontal ? DisplayMetrics.Screen.WidthPixels : DisplayMetrics.Screen.HeightPixels;
 
+        /// <summary>Only the UI thread may change what a window shows, as Android's ViewRootImpl checks.</summary>
         public void ScheduleTraversal()
         {
+            if (!Looper.MainLooper.IsCurrentThread) throw new AndroidRuntimeException("Only the original thread that created a view hierarchy can touch its views.");
             if (_scheduled) return;
             _scheduled = true;
             Looper.MainLooper.Post(Traverse);

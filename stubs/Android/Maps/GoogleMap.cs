@@ -1,6 +1,6 @@
 // Stand-in of Play services maps (Android.Gms.Maps): the map fragment, handing its GoogleMap to OnMapReady once it
 // is attached, and the map as a plain object (camera, padding, a projection from LatLng to the map view's pixels,
-// markers); nothing is drawn.
+// markers and polylines, in GoogleMap.Overlays.cs); nothing is drawn.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -50,8 +50,17 @@ namespace Android.Gms.Maps
     /// <summary>The view a map fragment shows the map in.</summary>
     public partial class MapView : FrameLayout
     {
+        (int Width, int Height) _size;
+
+        /// <summary>A new size moves what the camera shows on the screen: the map reports a move.</summary>
         public MapView(Context context) : base(context)
         {
+            ViewTreeObserver.GlobalLayout += (sender, e) =>
+            {
+                if (_size == (Width, Height)) return;
+                _size = (Width, Height);
+                Map?.Moved();
+            };
         }
     }
 
@@ -60,6 +69,7 @@ namespace Android.Gms.Maps
         internal GoogleMap(MapView view)
         {
             View = view;
+            view.Map = this;
             Projection = new Projection(this);
         }
 
@@ -74,7 +84,12 @@ namespace Android.Gms.Maps
 
         public Projection Projection { get; }
 
-        public void SetPadding(int left, int top, int right, int bottom) => Padding = (left, top, right, bottom);
+        /// <summary>New padding moves what the camera shows on the screen: the map reports a move.</summary>
+        public void SetPadding(int left, int top, int right, int bottom)
+        {
+            Padding = (left, top, right, bottom);
+            Moved();
+        }
     }
 
     /// <summary>Maps a point to the map view's pixels (Web Mercator): the camera's target at the middle of the view
@@ -90,20 +105,27 @@ namespace Android.Gms.Maps
 
         public Point ToScreenLocation(LatLng location)
         {
-            var (x, y) = World(location);
-            var (cx, cy) = World(_map.CameraTarget);
+            var (x, y) = Mercator(location);
+            var (cx, cy) = Mercator(_map.CameraTarget);
+            var size = WorldSize(_map.CameraZoom);
             var padding = _map.Padding;
             var middleX = padding.Left + (_map.View.Width - padding.Left - padding.Right) / 2.0;
             var middleY = padding.Top + (_map.View.Height - padding.Top - padding.Bottom) / 2.0;
-            return new Point((int)Math.Round(middleX + x - cx), (int)Math.Round(middleY + y - cy));
+            return new Point((int)Math.Round(middleX + (x - cx) * size), (int)Math.Round(middleY + (y - cy) * size));
         }
 
-        (double X, double Y) World(LatLng point)
+        /// <summary>The world's width in pixels at the zoom.</summary>
+        internal static double WorldSize(double zoom) => 256 * Math.Pow(2, zoom) * Android.Util.DisplayMetrics.Screen.Density;
+
+        /// <summary>The point on the Web Mercator square, 0 to 1 each way from the north-west.</summary>
+        internal static (double X, double Y) Mercator(LatLng point)
         {
-            var size = 256 * Math.Pow(2, _map.CameraZoom) * Android.Util.DisplayMetrics.Screen.Density;
             var sin = Math.Sin(point.Latitude * Math.PI / 180);
-            return ((point.Longitude + 180) / 360 * size, (0.5 - Math.Log((1 + sin) / (1 - sin)) / (4 * Math.PI)) * size);
+            return ((point.Longitude + 180) / 360, 0.5 - Math.Log((1 + sin) / (1 - sin)) / (4 * Math.PI));
         }
+
+        internal static LatLng FromMercator(double x, double y) =>
+            new LatLng(Math.Atan(Math.Sinh(Math.PI * (1 - 2 * y))) * 180 / Math.PI, x * 360 - 180);
     }
 }
 
@@ -117,5 +139,7 @@ namespace Android.Gms.Maps.Model
         }
 
         public LatLng Position { get; set; }
+
+        public string Title { get; set; }
     }
 }

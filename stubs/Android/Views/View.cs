@@ -169,6 +169,9 @@ namespace Android.Views
 
         public void SetY(float y) => _translationY = y - Offset(false);
 
+        /// <summary>True once SetX/SetY (or an animation) moved the view from where its parent puts it.</summary>
+        internal bool Moved => _translationX != 0 || _translationY != 0;
+
         public void GetLocationOnScreen(int[] location)
         {
             float x = 0, y = 0;

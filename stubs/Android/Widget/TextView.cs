@@ -26,12 +26,14 @@ namespace Android.Widget
 
         public event EventHandler<TextChangedEventArgs> TextChanged;
 
-        /// <summary>Setting the text replaces it whole (a new editable, as Android's setText makes).</summary>
+        /// <summary>Setting the text replaces it whole (a new editable, as Android's setText makes) and lays the window
+        /// out again.</summary>
         public string Text
         {
             get => _text.ToString();
             set
             {
+                RequestLayout();
                 var before = _text.Length;
                 _text = new EditableText(value ?? "");
                 TextChanged?.Invoke(this, new TextChangedEventArgs(_text, 0, before, _text.Length));

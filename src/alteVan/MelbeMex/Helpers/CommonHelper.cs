@@ -98,14 +98,30 @@ namespace alteVan.MelbeMex.Helpers
             throw new NotImplementedException("The fixed-price offer's rule comes with the booking request (issue 8).");
         }
 
+        /// <summary>
+        /// Where a map label of that size goes beside its marker (the marker's foot at the point given, markerHeight
+        /// tall): level with the marker's middle, half a marker's height to its right, or to its left when the
+        /// label would leave the screen on the right.
+        /// </summary>
         public MarkerLabelPosition GetMarkerLabelPosition(int width, int height, ScreenCoordinates markerPosition, int markerHeight)
         {
-            throw new NotImplementedException("Placing the labels beside their markers comes with the map (issue 7).");
+            var gap = markerHeight / 2;
+            var onRight = markerPosition.X + gap + width <= Application.Context.Resources.DisplayMetrics.WidthPixels;
+            return new MarkerLabelPosition
+            {
+                Position = onRight ? Position.Right : Position.Left,
+                X = onRight ? markerPosition.X + gap : markerPosition.X - gap - width,
+                Y = markerPosition.Y - markerHeight / 2 - height / 2,
+            };
         }
 
+        /// <summary>
+        /// A label that has to move more than half its own width or height is animated there; a smaller move (the map
+        /// dragged a little) just follows.
+        /// </summary>
         public bool IsMarkerLabelShouldBeAnimated(int dx, int dy, int markerHeight, Position position, int width, int height)
         {
-            throw new NotImplementedException("Placing the labels beside their markers comes with the map (issue 7).");
+            return dx > width / 2 || dy > height / 2;
         }
     }
 }

@@ -38,6 +38,8 @@ namespace alteVan.MelbeMex.Helpers
 
         public string CurrentAreaSettings => BaseAddress + "api/Configuration/CurrentAreaSettings";
 
+        public string NearbyVehicles => BaseAddress + "api/Vehicle/NearbyVehicles";
+
         public string FareEstimate => BaseAddress + "api/Booking/FareEstimate";
 
         public string CarTypes => BaseAddress + "api/Configuration/CarTypes";

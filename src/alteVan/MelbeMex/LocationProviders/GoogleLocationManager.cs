@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Net.Http;
 using System.Text;
+using System.Threading.Tasks;
+using alteVan.MelbeMex.Managers;
 using alteVan.MelbeMex.Model.Entities;
 using Android.App;
 
@@ -21,10 +26,37 @@ namespace alteVan.MelbeMex.LocationProviders
         /// </summary>
         public string GoogleBrowserApiKey => Application.Context.GetString(Resource.String.google_browser_api_key);
 
+        private string _directionsAddress;
+
         /// <summary>
-        /// Raised with the encoded route once the way from the pickup to the destination is known (issue 7).
+        /// Google's directions web service: the google_directions_address string resource unless set.
+        /// </summary>
+        public string DirectionsAddress
+        {
+            get => _directionsAddress ?? (_directionsAddress = Application.Context.GetString(Resource.String.google_directions_address));
+            set => _directionsAddress = value;
+        }
+
+        /// <summary>
+        /// Raised with the encoded route once the way from the pickup to the destination is known; the main map's
+        /// EncodededRoute holds it by then.
         /// </summary>
         public event EventHandler<string> OnRouteUpdated;
+
+        /// <summary>
+        /// Asks Google's directions web service for the way by car from the pickup to the destination. Its overview
+        /// polyline becomes the main map's route; without an answer the route stays as it was.
+        /// </summary>
+        public async Task UpdateRoute(GEOLocation pickup, GEOLocation destination)
+        {
+            var url = string.Format(CultureInfo.InvariantCulture, "{0}?origin={1},{2}&destination={3},{4}&key={5}", DirectionsAddress,
+                pickup.Latitude, pickup.Longitude, destination.Latitude, destination.Longitude, Uri.EscapeDataString(GoogleBrowserApiKey));
+            var directions = await HttpClientManager.Instance.SendRequest<GoogleDirectionsResult, object>(url, HttpMethod.Get, null);
+            var route = directions?.Status == "OK" ? directions.Routes?.FirstOrDefault()?.PolyLine?.Points : null;
+            if (string.IsNullOrEmpty(route)) return;
+            AppSettings.Instance.MainMapVm.EncodededRoute = route;
+            OnRouteUpdated?.Invoke(this, route);
+        }
 
         /// <summary>
         /// Google's encoded polyline of the points: each coordinate rounded to 1e-5 degrees and written as the
