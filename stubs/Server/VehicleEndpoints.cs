@@ -33,14 +33,8 @@ namespace AlteVan.Server
         public double ServiceRadiusKm { get; set; }
     }
 
-    public class NearbyVehiclesRequest
-    {
-        public Location Location { get; set; }
-        public string FleetID { get; set; }
-        public string CarTypeID { get; set; }
-    }
-
-    public class OutloadTargetsRequest
+    /// <summary>What the vehicles and the outload targets are asked for: a pickup, of a fleet and car type.</summary>
+    public class PickupRequest
     {
         public Location Pickup { get; set; }
         public string FleetID { get; set; }
@@ -57,27 +51,27 @@ namespace AlteVan.Server
 
         public static void Map(WebApplication app)
         {
-            app.MapPost("/api/Vehicle/NearbyVehicles", (AppRequest<NearbyVehiclesRequest> request, ServerState state) =>
+            app.MapPost("/api/Vehicle/NearbyVehicles", (AppRequest<PickupRequest> request, ServerState state) =>
             {
                 var asked = request?.Data;
-                if (asked?.Location == null) return AppResponse<object>.Refused("Nearby vehicles need the pickup's location.");
+                if (asked?.Pickup == null) return AppResponse<object>.Refused("Nearby vehicles need the pickup's location.");
                 lock (state)
                 {
                     var refusal = Refusal(state, asked.FleetID, asked.CarTypeID);
                     if (refusal != null) return refusal;
-                    var near = Near(state, asked.Location, asked.FleetID, asked.CarTypeID).ToList();
+                    var near = Near(state, asked.Pickup, asked.FleetID, asked.CarTypeID).ToList();
                     var free = near.Where(v => v.Available).Take(MostActiveVehicles).ToList();
-                    Console.WriteLine($"nearby vehicles: {free.Count} free of {near.Count} {asked.CarTypeID} near {asked.Location.Latitude},{asked.Location.Longitude}");
+                    Console.WriteLine($"nearby vehicles: {free.Count} free of {near.Count} {asked.CarTypeID} near {asked.Pickup.Latitude},{asked.Pickup.Longitude}");
                     return AppResponse<object>.Succeeded(new
                     {
                         ActiveVehicles = free.Select(Details).ToList(),
                         Vehicles = near.Select(Details).ToList(),
-                        NearestVehicleInMinutes = free.Count == 0 ? 0 : Minutes(asked.Location, free[0]),
+                        NearestVehicleInMinutes = free.Count == 0 ? 0 : Minutes(asked.Pickup, free[0]),
                     });
                 }
             });
 
-            app.MapPost("/api/Booking/OutloadTargets", (AppRequest<OutloadTargetsRequest> request, ServerState state) =>
+            app.MapPost("/api/Booking/OutloadTargets", (AppRequest<PickupRequest> request, ServerState state) =>
             {
                 var asked = request?.Data;
                 if (asked?.Pickup == null) return AppResponse<object>.Refused("Outload targets need the pickup's location.");

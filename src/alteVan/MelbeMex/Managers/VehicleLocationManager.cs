@@ -84,7 +84,7 @@ namespace alteVan.MelbeMex.Managers
         private Task<AppResponse<GetNearbyVehiclesResponseData>> GetNearbyVehicles(GEOLocation pickup)
         {
             var request = RequestHelper.Instance.CreateAppRequest<NearbyVehiclesRequestData>();
-            request.Data = new NearbyVehiclesRequestData { Location = pickup, FleetID = Fleet?.Identifier, CarTypeID = CarTpye?.Identifier };
+            request.Data = new NearbyVehiclesRequestData { Pickup = pickup, FleetID = Fleet?.Identifier, CarTypeID = CarTpye?.Identifier };
             return HttpClientManager.Instance.SendRequest<AppResponse<GetNearbyVehiclesResponseData>, AppRequest<NearbyVehiclesRequestData>>(
                 WebAPIUrls.Instance.NearbyVehicles, HttpMethod.Post, request);
         }

@@ -3,11 +3,11 @@ using alteVan.MelbeMex.Model.Entities;
 namespace alteVan.MelbeMex.Model.Requests
 {
   /// <summary>
-  /// Where to look for vehicles (the pickup), of which fleet and car type.
+  /// The pickup to look for vehicles near, and their fleet and car type.
   /// </summary>
   public class NearbyVehiclesRequestData
   {
-    public GEOLocation Location { get; set; }
+    public GEOLocation Pickup { get; set; }
     public string FleetID { get; set; }
     public string CarTypeID { get; set; }
   }
