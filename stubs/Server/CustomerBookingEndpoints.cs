@@ -16,7 +16,14 @@ namespace AlteVan.Server
         public string ExpiryYear { get; set; }
         public bool IsDefault { get; set; }
         public bool CardPaymentGatewayActive { get; set; }
-        public bool IsPreAuthExpired { get; set; }
+
+        /// <summary>The registered card's identifier (RCCI) the app names it by.</summary>
+        public string RCCI { get; set; }
+
+        /// <summary>When the card's pre-authorisation lapses; none held when unset.</summary>
+        public DateTime? PreAuthExpiresUtc { get; set; }
+
+        public bool IsPreAuthExpired => !(PreAuthExpiresUtc > DateTime.UtcNow);
     }
 
     public class CustomerBookingSettings
@@ -26,6 +33,7 @@ namespace AlteVan.Server
         public string FareType { get; set; }
         public string CarTypeID { get; set; }
         public bool CashOnlyEnabled { get; set; }
+        public bool PromptUserToChangeToFixedPrice { get; set; }
         public List<string> PaymentMethods { get; set; }
         public List<Card> Cards { get; set; } = new List<Card>();
     }
@@ -34,6 +42,12 @@ namespace AlteVan.Server
     {
         public string GlobalIdentifier { get; set; }
         public bool IsDefault { get; set; }
+
+        /// <summary>Cards pay only while pre-authorised, up to the floor limit; a card registered is pre-authorised
+        /// for PreAuthValidityDays.</summary>
+        public bool CreditCardPreAuthRequired { get; set; }
+        public decimal PreAuthFloorLimit { get; set; }
+        public int PreAuthValidityDays { get; set; }
     }
 
     public static class CustomerBookingEndpoints
@@ -42,7 +56,7 @@ namespace AlteVan.Server
         {
             Post(app, "/api/Customer/BookingDefaults", (customer, state) => new
             {
-                BookingDefaults = new { customer.PaymentMethod, customer.FareType },
+                BookingDefaults = new { customer.PaymentMethod, customer.FareType, customer.PromptUserToChangeToFixedPrice },
                 RoamingPreferences = new { customer.CarTypeID },
             });
 
@@ -55,6 +69,7 @@ namespace AlteVan.Server
                     c.IsDefault,
                     c.CardPaymentGatewayActive,
                     c.IsPreAuthExpired,
+                    RCCI = new { Value = c.RCCI },
                 }).ToList(),
                 PaymentGateways = state.PaymentGateways,
                 customer.CashOnlyEnabled,

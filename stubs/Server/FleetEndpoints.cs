@@ -89,7 +89,7 @@ namespace AlteVan.Server
             app.MapPost("/api/Configuration/CarTypes", (ServerState state) =>
             {
                 lock (state)
-                    return AppResponse<object>.Succeeded(state.CarTypes.Select(c => new { c.Identifier, c.Name, c.CarTypeImage }).ToList());
+                    return AppResponse<object>.Succeeded(state.CarTypes.Select(c => new { c.Identifier, c.Name, c.CarTypeImage, c.FixedPriceEnabled }).ToList());
             });
 
             app.MapPost("/api/Configuration/Fleets", (ServerState state) =>

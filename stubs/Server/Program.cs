@@ -38,6 +38,8 @@ namespace AlteVan.Server
             FacebookGraphEndpoints.Map(app);
             FleetEndpoints.Map(app);
             CustomerBookingEndpoints.Map(app);
+            CreditCardEndpoints.Map(app);
+            BookingEndpoints.Map(app);
             return app;
         }
 

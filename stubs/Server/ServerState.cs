@@ -5,7 +5,7 @@ using System.Text.Json;
 
 namespace AlteVan.Server
 {
-    public class ServerState
+    public partial class ServerState
     {
         public List<PushRegistration> PushRegistrations { get; set; } = new List<PushRegistration>();
 

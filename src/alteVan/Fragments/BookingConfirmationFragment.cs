@@ -964,7 +964,7 @@ namespace alteVan.Fragments
                 {
                     // The lock plus flag allow only one booking attempt at a time. Every exit path
                     // that gives up must reset _ignoreCreateBooking or the button stays dead. That
-                    // includes the card entry cancel, a failed or successful
+                    // includes the card entry cancel, the card pre-auth failure, a failed or successful
                     // CreateBookingWithDeviceData, and the re-entry below.
                     if (_ignoreCreateBooking) return;
                     _ignoreCreateBooking = true;
@@ -1002,6 +1002,7 @@ namespace alteVan.Fragments
                     return;
                 }
 
+                _unfocused = true;
                 ((CommonActivity)Activity).DisplayProgressDialog("Booking in progress", false);
 
                 if (CommonHelper.Instance.IsCreditCardPreAuthRequired() && (_vm.GetCurrentBooking.Card?.IsPreAuthExpired ?? false) && !await _vm.CanProceedWithBookingWautPreAuth())
@@ -1009,6 +1010,10 @@ namespace alteVan.Fragments
                     ((CommonActivity)Activity).HideProgressDialog();
                     var dialog = new CardPreAuthFailedDialog(() => { FragmentsManager.Instance.AddFragment(Activity, Resource.Id.mainFragmentLayout, new PaymentOptionsFragment(GetType()), null); }, () => { FragmentsManager.Instance.AddFragment(Activity, Resource.Id.mainFragmentLayout, new CreditCardEntryFragment(GetType()), null); }, () => { OnBackButtonClick(); });
                     dialog.Show(Activity.FragmentManager, "CardPreAuthFailed");
+                    lock (_bookingLocker)
+                    {
+                        _ignoreCreateBooking = false;
+                    }
                     return;
                 }
 

@@ -33,11 +33,16 @@ namespace alteVan.Managers
 
         /// <summary>
         /// Opens the fragment over the container's screen, on the back stack under its type's name; a fragment to
-        /// replace is closed in the same step.
+        /// replace is closed first, its back stack entry popped, so Back from the new one doesn't bring it again.
         /// </summary>
         public void AddFragment(FragmentActivity activity, int containerId, Fragment fragment, Fragment fragmentToReplace)
         {
-            Add(activity.SupportFragmentManager.BeginTransaction(), containerId, fragment, fragmentToReplace);
+            if (fragmentToReplace != null)
+            {
+                RemoveFragment(activity, fragmentToReplace, true, true);
+            }
+
+            Add(activity.SupportFragmentManager.BeginTransaction(), containerId, fragment);
         }
 
         /// <summary>
@@ -45,17 +50,11 @@ namespace alteVan.Managers
         /// </summary>
         public void AddFragmentWithAnimation(FragmentActivity activity, int containerId, Fragment fragment, int enterAnimation, int exitAnimation)
         {
-            Add(activity.SupportFragmentManager.BeginTransaction().SetCustomAnimations(enterAnimation, exitAnimation), containerId, fragment, null);
+            Add(activity.SupportFragmentManager.BeginTransaction().SetCustomAnimations(enterAnimation, exitAnimation), containerId, fragment);
         }
 
-        private void Add(FragmentTransaction transaction, int containerId, Fragment fragment, Fragment fragmentToReplace)
+        private void Add(FragmentTransaction transaction, int containerId, Fragment fragment)
         {
-            if (fragmentToReplace != null)
-            {
-                transaction.Remove(fragmentToReplace);
-                _customStack.Remove(fragmentToReplace);
-            }
-
             transaction.Add(containerId, fragment, fragment.GetType().Name).AddToBackStack(fragment.GetType().Name).Commit();
             _customStack.Add(fragment);
         }

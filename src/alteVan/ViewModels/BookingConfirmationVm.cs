@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using alteVan.MelbeMex;
 using alteVan.MelbeMex.Helpers;
+using alteVan.MelbeMex.Managers;
 using alteVan.MelbeMex.Model.Common.Enums;
 using alteVan.MelbeMex.Model.Entities;
 using alteVan.MelbeMex.Model.Responses;
@@ -128,7 +129,10 @@ namespace alteVan.ViewModels
 
         public bool IsCreditCardDetailsRequired => PaymentMethod == BookingPaymentMethod.Card && _card == null;
 
-        public bool PromptUserToChangeToFixedPrice { get; set; }
+        /// <summary>
+        /// The customer's booking defaults say whether a metered card booking is offered the fixed price first.
+        /// </summary>
+        public bool PromptUserToChangeToFixedPrice => AppSettings.Instance.CustomerBookingDefaults?.PromptUserToChangeToFixedPrice == true;
 
         public bool ShowFareEstimate
         {
@@ -148,9 +152,16 @@ namespace alteVan.ViewModels
 
         public CarType SelectedCarType { get; set; }
 
-        public Task<bool> CanProceedWithBookingWautPreAuth()
+        /// <summary>
+        /// The booking's card has no current pre-authorisation: the backend says whether the booking may go ahead on
+        /// it anyway, for the fare it would pay (the fixed price, else the top of the metered estimate).
+        /// </summary>
+        public async Task<bool> CanProceedWithBookingWautPreAuth()
         {
-            throw new NotImplementedException("The card pre-authorisation check comes with the booking request (issue 8).");
+            var fare = FareEstimation == null ? (decimal?)null
+                : SelectedFareType == BookingFareType.FixedFare ? FareEstimation.FixedPrice : FareEstimation.FareEstimateMax;
+            var response = await CreditCardManager.Instance.GetCreditCardPreAuthState(_booking.Card, fare);
+            return response?.Header?.Success == true && response.Data.CanProceedWithoutPreAuth;
         }
 
         private void SetBooking<T>(T current, T value, Action<T> write, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)

@@ -63,6 +63,7 @@ namespace Android.Content
     {
         Positive = -1,
         Negative = -2,
+        Neutral = -3,
     }
 
     public partial class DialogClickEventArgs : EventArgs

@@ -1,11 +1,12 @@
 using System;
 using Android.App;
+using Android.OS;
 
 namespace alteVan.Fragments.Dialogs
 {
     /// <summary>
-    /// Told when the card's pre-authorisation failed: other payment options, a new card, or back; its dialog comes
-    /// with the booking request (issue 8).
+    /// Told when the booking can't go ahead on the card without a current pre-authorisation: other payment options,
+    /// the card entered again (or a new one), or back.
     /// </summary>
     public class CardPreAuthFailedDialog : DialogFragment
     {
@@ -18,6 +19,18 @@ namespace alteVan.Fragments.Dialogs
             _paymentOptionsAction = paymentOptionsAction;
             _newCardAction = newCardAction;
             _backAction = backAction;
+        }
+
+        public override Dialog OnCreateDialog(Bundle savedInstanceState)
+        {
+            return new AlertDialog.Builder(Activity)
+                .SetTitle("Card pre-authorisation")
+                .SetMessage("Your card's pre-authorisation has expired, and this booking can't go ahead on it without one. " +
+                            "Choose another way to pay, enter your card again, or go back.")
+                .SetNeutralButton("Payment options", (sender, e) => _paymentOptionsAction())
+                .SetPositiveButton("Enter card", (sender, e) => _newCardAction())
+                .SetNegativeButton("Back", (sender, e) => _backAction())
+                .Create();
         }
     }
 }

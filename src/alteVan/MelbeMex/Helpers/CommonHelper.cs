@@ -88,14 +88,20 @@ namespace alteVan.MelbeMex.Helpers
             return Application.Context.GetString(Resource.String.service_fee_link);
         }
 
+        /// <summary>
+        /// True when the default payment gateway takes a card only while it holds a current pre-authorisation.
+        /// </summary>
         public bool IsCreditCardPreAuthRequired()
         {
-            throw new NotImplementedException("The card pre-authorisation rule comes with the booking request (issue 8).");
+            return GetDefaultPaymentGatewaySettings()?.CreditCardPreAuthRequired == true;
         }
 
+        /// <summary>
+        /// True when a fixed price is quoted for the main map booking's car type.
+        /// </summary>
         public bool IsFixedFareavailable()
         {
-            throw new NotImplementedException("The fixed-price offer's rule comes with the booking request (issue 8).");
+            return AppSettings.Instance.MainMapVm.CarType?.FixedPriceEnabled == true;
         }
 
         public MarkerLabelPosition GetMarkerLabelPosition(int width, int height, ScreenCoordinates markerPosition, int markerHeight)

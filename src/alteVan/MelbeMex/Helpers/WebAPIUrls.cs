@@ -3,7 +3,7 @@ namespace alteVan.MelbeMex.Helpers
     /// <summary>
     /// The backend's addresses, each built from one base address.
     /// </summary>
-    public class WebAPIUrls
+    public partial class WebAPIUrls
     {
         private static WebAPIUrls _instance;
 

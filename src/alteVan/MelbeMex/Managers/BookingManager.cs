@@ -1,12 +1,14 @@
-using System;
+using System.Net.Http;
 using System.Threading.Tasks;
+using alteVan.MelbeMex.Helpers;
 using alteVan.MelbeMex.Model.Entities;
+using alteVan.MelbeMex.Model.Requests;
 using alteVan.MelbeMex.Model.Responses;
 
 namespace alteVan.MelbeMex.Managers
 {
     /// <summary>
-    /// Sends the customer's bookings to the backend; the request comes with the booking request (issue 8).
+    /// Sends the customer's bookings to the backend.
     /// </summary>
     public class BookingManager
     {
@@ -18,9 +20,15 @@ namespace alteVan.MelbeMex.Managers
         {
         }
 
+        /// <summary>
+        /// Makes the booking for the signed-in customer; the backend answers with it stored, its reference and status.
+        /// </summary>
         public Task<AppResponse<CreateBookingResponseData>> CreateBooking(Booking booking, string deviceData)
         {
-            throw new NotImplementedException("Creating the booking on the backend comes with the booking request (issue 8).");
+            var request = RequestHelper.Instance.CreateAppRequest<CreateBookingRequestData>();
+            request.Data = new CreateBookingRequestData { Email = AppSettings.Instance.CustomerDetails.Email, Booking = booking, DeviceData = deviceData };
+            return HttpClientManager.Instance.SendRequest<AppResponse<CreateBookingResponseData>, AppRequest<CreateBookingRequestData>>(
+                WebAPIUrls.Instance.CreateBooking, HttpMethod.Post, request);
         }
     }
 }

@@ -1,11 +1,11 @@
-using System;
+using alteVan.Fragments;
 using alteVan.MelbeMex.Model.Entities;
 using AndroidX.Fragment.App;
 
 namespace alteVan.MelbeMex.Managers
 {
     /// <summary>
-    /// The screens the app goes to after a booking; the status screen comes with the booking request (issue 8).
+    /// The screens the app goes to after a booking.
     /// </summary>
     public class HelperManager
     {
@@ -17,9 +17,12 @@ namespace alteVan.MelbeMex.Managers
         {
         }
 
+        /// <summary>
+        /// The status screen of a booking the backend has made; none for a booking without its reference.
+        /// </summary>
         public Fragment GetBookingStatusFragment(Booking booking, bool isNewBooking)
         {
-            throw new NotImplementedException("The booking status screen comes with the booking request (issue 8).");
+            return string.IsNullOrEmpty(booking?.BookingId) ? null : new BookingStatusFragment(booking, isNewBooking);
         }
     }
 }

@@ -36,5 +36,10 @@ namespace alteVan.MelbeMex.Model.Entities
     /// </summary>
     public OutloadTargetSelectionEntry Network { get; set; }
     public string Remarks { get; set; }
+    /// <summary>
+    /// The backend's reference of the booking once it is made, and its status as the backend words it.
+    /// </summary>
+    public string BookingId { get; set; }
+    public string BookingStatusLabel { get; set; }
   }
 }

@@ -9,5 +9,9 @@ namespace alteVan.MelbeMex.Model.Entities
   public class CarType : NameIdentifierPair
   {
     public CarTypeImage CarTypeImage { get; set; }
+    /// <summary>
+    /// True when a fixed price is quoted for this kind of car.
+    /// </summary>
+    public bool FixedPriceEnabled { get; set; }
   }
 }

@@ -13,5 +13,9 @@ namespace alteVan.MelbeMex.Model.Entities
     public bool CardPaymentGatewayActive { get; set; }
     public bool IsPreAuthExpired { get; set; }
     public string DecryptedCardNumber { get; set; }
+    /// <summary>
+    /// The registered card's identifier, which names it to the backend.
+    /// </summary>
+    public RCCI RCCI { get; set; }
   }
 }

@@ -9,5 +9,9 @@ namespace alteVan.MelbeMex.Model.Entities
   {
     public BookingPaymentMethod PaymentMethod { get; set; }
     public BookingFareType FareType { get; set; }
+    /// <summary>
+    /// True when a metered card booking should be offered the fixed price before it is made.
+    /// </summary>
+    public bool PromptUserToChangeToFixedPrice { get; set; }
   }
 }

@@ -7,5 +7,9 @@ namespace alteVan.MelbeMex.Model.Entities
   {
     public string GlobalIdentifier { get; set; }
     public bool IsDefault { get; set; }
+    /// <summary>
+    /// True when a card must hold a current pre-authorisation before it pays for a booking.
+    /// </summary>
+    public bool CreditCardPreAuthRequired { get; set; }
   }
 }
