@@ -83,7 +83,8 @@ namespace AlteVan.Server
                 FixedPriceQuote quote = null;
                 if (booking.FareType == FareType.FixedFare || booking.FixedPriceEnabled)
                 {
-                    quote = state.FixedPriceQuotes.FirstOrDefault(q => booking.FixedPriceEnabled && q.Reference == booking.FixedPriceQuoteReference && q.CarTypeID == booking.CarType.Identifier);
+                    if (!booking.FixedPriceEnabled || string.IsNullOrEmpty(booking.FixedPriceQuoteReference)) return AppResponse<object>.Refused("A fixed fare needs a fixed price quote.");
+                    quote = state.FixedPriceQuotes.FirstOrDefault(q => q.Reference == booking.FixedPriceQuoteReference && q.CarTypeID == booking.CarType.Identifier);
                     if (quote == null) return AppResponse<object>.Refused($"The fixed price quote {booking.FixedPriceQuoteReference} was not issued by this server for this car type.");
                 }
 

@@ -2,58 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using alteVan.MelbeMex;
-using alteVan.MelbeMex.Helpers;
 using alteVan.MelbeMex.Model.Common.Enums;
-using alteVan.MelbeMex.Model.Entities;
-using AlteVan.Tests.Push;
-using Device;
-using Microsoft.Extensions.DependencyInjection;
 using Server = AlteVan.Server;
 using Xunit;
 
 namespace AlteVan.Tests.Booking
 {
-    /// <summary>Booking confirmation on the device, opened as the main map does for a signed-in customer, against a
-    /// backend started fresh from its seed for each test.</summary>
-    public sealed class BookingConfirmationTests : IDisposable
+    public sealed class BookingConfirmationTests : BookingScreenTest
     {
-        const string Trip = "booking 4 -37.8183,144.9671 Flinders Street Station | -37.6690,144.8410 Melbourne Airport";
-
-        readonly BackendFixture _backend = new BackendFixture();
-        readonly Phone _phone = new Phone();
-
-        public BookingConfirmationTests()
-        {
-            WebAPIUrls.Instance.BaseAddress = _backend.BaseAddress;
-            _phone.Start();
-            AppSettings.Instance.MainMapVm.ClearBooking = true;
-        }
-
-        /// <summary>The signed-in customer is one for the process: this test's goes.</summary>
-        public void Dispose()
-        {
-            _phone.FinishAll();
-            AppSettings.Instance.CustomerDetails = null;
-            _backend.Dispose();
-        }
-
-        static alteVan.MelbeMex.Model.Entities.Booking Booking => AppSettings.Instance.MainMapVm.GetCurrentBooking;
-
         List<Server.FixedPriceQuote> Quotes
         {
             get
             {
-                var state = _backend.App.Services.GetRequiredService<Server.ServerState>();
-                lock (state)
-                    return state.FixedPriceQuotes.ToList();
+                lock (State)
+                    return State.FixedPriceQuotes.ToList();
             }
-        }
-
-        string Open(string email = "jo.citizen@example.com")
-        {
-            _phone.Run("signin " + email);
-            return _phone.Run(Trip);
         }
 
         [Fact]
