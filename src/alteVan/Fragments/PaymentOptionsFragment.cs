@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using alteVan.Activities;
 using alteVan.Interfaces;
 using alteVan.Managers;
@@ -30,7 +31,7 @@ namespace alteVan.Fragments
         {
             var view = inflater.Inflate(Resource.Layout.payment_options, container, false);
             var cards = view.FindViewById<LinearLayout>(Resource.Id.llPaymentCards);
-            foreach (var card in AppSettings.Instance.CreditCards ?? new System.Collections.Generic.List<CreditCardSchedule>())
+            foreach (var card in AppSettings.Instance.CreditCards ?? new List<CreditCardSchedule>())
             {
                 var row = new TextView(Activity) { Text = BindingManager.Instance.PaymentMethodToString(BookingPaymentMethod.Card, card) };
                 row.Click += (sender, e) => ChooseCard(card);

@@ -75,7 +75,8 @@ namespace AlteVan.Tests.Booking
             Assert.Contains("ImageView #imgFareType [mipmap/fixed2]", screen);
             Assert.Contains("TextView #txtFare \"$40\"", screen);
             Assert.True(Booking.FixedPriceEnabled);
-            Assert.Equal(Quotes.Last().Reference, Booking.FixedPriceQuoteReference);
+            // The screen's estimates at opening are sent together; the server may answer them in another order.
+            Assert.Contains(Quotes, quote => quote.Reference == Booking.FixedPriceQuoteReference);
 
             screen = _phone.Run("tap lblMetered");
             Assert.Contains("TextView #lblMetered \"Metered fare\"", screen);

@@ -213,11 +213,9 @@ namespace AlteVan.Tests.Request
             var screen = _phone.Run("press NO");
             Assert.Contains("AlertDialog \"Booking\": \"The card is not registered to this customer.\" [OK]", screen);
             _phone.Run("press OK");
-            string reference;
             lock (State)
             {
                 jo.Cards.AddRange(cards);
-                reference = State.FixedPriceQuotes.Last().Reference;
                 State.FixedPriceQuotes.Clear();
             }
 
@@ -225,7 +223,7 @@ namespace AlteVan.Tests.Request
             Assert.Contains("[NO] [YES]", screen);
             Assert.DoesNotContain("ProgressDialog", screen);
             screen = _phone.Run("press YES");
-            Assert.Contains($"AlertDialog \"Booking\": \"The fixed price quote {reference} was not issued by this server for this car type.\" [OK]", screen);
+            Assert.Contains($"AlertDialog \"Booking\": \"The fixed price quote {Booking.FixedPriceQuoteReference} was not issued by this server for this car type.\" [OK]", screen);
             _phone.Run("press OK");
             Assert.Empty(Bookings);
 
