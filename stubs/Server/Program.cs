@@ -40,6 +40,8 @@ namespace AlteVan.Server
             VehicleEndpoints.Map(app);
             GoogleDirectionsEndpoints.Map(app);
             CustomerBookingEndpoints.Map(app);
+            CreditCardEndpoints.Map(app);
+            BookingEndpoints.Map(app);
             return app;
         }
 
