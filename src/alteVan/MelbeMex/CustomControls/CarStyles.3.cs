@@ -7,6 +7,7 @@ using Android.Content.Res;
 using System.IO;
 using Android.OS;
 using Android.Runtime;
+using Android.Graphics.Drawables;
 using Bitmap = Android.Graphics.Bitmap;
 using Path = Android.Graphics.Path;
 using Java.Lang;

@@ -9,7 +9,9 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using Color = Android.Graphics.Color;
+using Point = Android.Graphics.Point;
 using Path = Android.Graphics.Path;
+using Android.Graphics.Drawables;
 using Android.Text;
 
 namespace com.altevan.altevan

@@ -1,4 +1,5 @@
 using System;
+using Android.Graphics.Drawables;
 using Android.Graphics;
 using Android.Views;
 using Android.Widget;

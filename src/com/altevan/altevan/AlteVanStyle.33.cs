@@ -1,5 +1,6 @@
 using System;
 using Android.Graphics;
+using Java.Interop;
 using Java.Lang;
 
 namespace com.altevan.altevan

@@ -1,5 +1,6 @@
 using System.Net.Http.Headers;
 
+using Android.Graphics.Drawables;
 using Android.App;
 using Android.Content;
 using Android.OS;

@@ -1,6 +1,7 @@
 using alteVan.MelbeMex.CustomControls;
 using Android.Content;
 using Android.Graphics;
+using Android.Graphics.Drawables;
 using Android.Runtime;
 
 namespace com.altevan.altevan
