@@ -1056,6 +1056,8 @@ namespace alteVan.Fragments
                                                                        _vm.GetCurrentBooking.FixedPriceEnabled = true;
                                                                        _vm.GetCurrentBooking.FixedPriceQuoteReference = _vm.FareEstimation.FixedPriceQuoteReference;
                                                                        _vm.SelectedFareType = BookingFareType.FixedFare;
+                                                                       _vm.Tip = null;
+                                                                       _vm.GetCurrentBooking.TipsEnabled = false;
                                                                        lock (_bookingLocker)
                                                                        {
                                                                            _ignoreCreateBooking = true;

@@ -182,17 +182,21 @@ namespace AlteVan.Tests.Request
         public void A_metered_card_booking_is_offered_the_fixed_price_unless_its_car_type_has_none()
         {
             Open("jo.citizen@example.com");
+            _phone.Run("tap llQJump");
+            _phone.Run("taptext $5 Queue Jump");
             var screen = _phone.Run("tap btnBook");
             Assert.Contains("AlertDialog \"\": \"You have selected metered fare. Would you prefer a fixed rate of $40.20?\" [NO] [YES]", screen);
             _phone.Run("press YES");
             var fixedFare = Assert.Single(Bookings);
-            Assert.Equal((Server.FareType.FixedFare, 40.20m), (fixedFare.FareType, fixedFare.FixedPrice));
+            Assert.Equal((Server.FareType.FixedFare, 40.20m, 0), (fixedFare.FareType, fixedFare.FixedPrice, fixedFare.TipAmount));
 
             _phone.Run("back");
             _phone.Run(Trip);
+            _phone.Run("tap llQJump");
+            _phone.Run("taptext $5 Queue Jump");
             _phone.Run("tap btnBook");
             _phone.Run("press NO");
-            Assert.Equal((Server.FareType.Metered, (decimal?)null, "STD"), (Bookings[1].FareType, Bookings[1].FixedPrice, Bookings[1].CarTypeID));
+            Assert.Equal((Server.FareType.Metered, (decimal?)null, "STD", 5), (Bookings[1].FareType, Bookings[1].FixedPrice, Bookings[1].CarTypeID, Bookings[1].TipAmount));
 
             _phone.Run("back");
             _phone.Run(Trip);
