@@ -1,6 +1,7 @@
 // The device's booking commands: the sign-in flow and the main map (outside the slice) doing their step, opening the
 // booking confirmation screen as the main map does, and two things a finger does on a screen: scrolling a view and
 // tapping a row that has no id.
+using System;
 using System.Globalization;
 using System.Linq;
 using alteVan;
@@ -82,7 +83,18 @@ namespace Device
             var parts = args.Split(' ');
             if (parts.Length != 2 || !int.TryParse(parts[1], out var x)) throw new DeviceException("usage: scroll <id> <x>");
             var view = _looper.Invoke(() => FindVisible(parts[0]));
-            RunOnUiThread(() => view.ScrollTo(x, view.ScrollY));
+            RunOnUiThread(() =>
+            {
+                // The finger goes down mid-view and moves in ten steps the other way from the scroll (the content
+                // follows it), then lifts.
+                int from = view.Width / 2, to = from - (x - view.ScrollX);
+                var down = Environment.TickCount64;
+                void Touch(MotionEventActions action, int step, float at) =>
+                    view.OnTouchEvent(MotionEvent.Obtain(down, down + 16 * step, action, at, 0, MetaKeyStates.None));
+                Touch(MotionEventActions.Down, 0, from);
+                for (var step = 1; step <= 10; step++) Touch(MotionEventActions.Move, step, from + (to - from) * step / 10f);
+                Touch(MotionEventActions.Up, 10, to);
+            });
         }
 
         [Command("taptext <text>: taps the visible view showing exactly that text (a row without an id)")]

@@ -24,8 +24,8 @@ namespace alteVan.Fragments
         /// </summary>
         private const float RouteBoundsPaddingDp = 60;
 
-        protected readonly Booking _booking;
-        protected GoogleMap _map;
+        private readonly Booking _booking;
+        private GoogleMap _map;
         protected Marker _pickupMarker;
         protected Marker _destinationMarker;
         private Polyline _route;

@@ -1169,6 +1169,7 @@ namespace alteVan.Fragments
             CreditCardManager.Instance.OnCardRegistered -= Instance_OnCardRegistered;
             CreditCardManager.Instance.OnCardUpdated -= Instance_OnCardRegistered;
             UserManager.Instance.OnCustomerBookingDefaultsUpdate -= Instance_OnCustomerBookingDefaultsUpdate;
+            _vm.Cleanup();
         }
 
         private void ShowPickupInfoWindow(GoogleMap map)

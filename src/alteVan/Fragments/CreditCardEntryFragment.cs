@@ -19,7 +19,6 @@ namespace alteVan.Fragments
     /// </summary>
     public class CreditCardEntryFragment : Fragment, IBackButton
     {
-        private readonly Type _callingFragment;
         private readonly Action<CreditCardSchedule> _onSaved;
         private readonly Action _onCancelled;
         private EditText _txtCardNumber;
@@ -31,7 +30,6 @@ namespace alteVan.Fragments
 
         public CreditCardEntryFragment(Type callingFragment, Action<CreditCardSchedule> onSaved = null, Action onCancelled = null)
         {
-            _callingFragment = callingFragment;
             _onSaved = onSaved;
             _onCancelled = onCancelled;
         }

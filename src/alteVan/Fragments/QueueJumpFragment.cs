@@ -23,13 +23,11 @@ namespace alteVan.Fragments
         private static readonly int[] TipAmounts = { 2, 5, 10 };
 
         private readonly Booking _booking;
-        private readonly Type _callingFragment;
         private readonly BookingConfirmationVm _vm;
 
         public QueueJumpFragment(Booking booking, Type callingFragment, ref BookingConfirmationVm vm)
         {
             _booking = booking;
-            _callingFragment = callingFragment;
             _vm = vm;
         }
 

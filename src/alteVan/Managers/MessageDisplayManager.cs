@@ -40,7 +40,7 @@ namespace alteVan.Managers
 
             builder.Show();
         }
-    
+
         /// <summary>
         /// A question with two answers, each running its handler; it stays until answered unless cancelable.
         /// </summary>

@@ -172,6 +172,15 @@ namespace alteVan.ViewModels
         }
 
         /// <summary>
+        /// The main map lives on after the screen: its closed view stops listening to it.
+        /// </summary>
+        public override void Cleanup()
+        {
+            AppSettings.Instance.MainMapVm.PropertyChanged -= MainMapVm_PropertyChanged;
+            base.Cleanup();
+        }
+
+        /// <summary>
         /// The address screens change the main map's booking, which is this one.
         /// </summary>
         private void MainMapVm_PropertyChanged(object sender, PropertyChangedEventArgs e)

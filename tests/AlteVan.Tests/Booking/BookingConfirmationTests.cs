@@ -161,6 +161,22 @@ namespace AlteVan.Tests.Booking
         }
 
         [Fact]
+        public void A_screen_closed_and_opened_again_asks_one_estimate_for_a_new_pickup()
+        {
+            Open();
+            _phone.Run("back");
+            _phone.Run(Trip);
+            var quotes = Quotes.Count;
+            _phone.Run("tap rlAddressView");
+            _phone.Run("type txtAddress Southern Cross Station");
+            _phone.Run("type txtAddressLocation -37.8184,144.9525");
+
+            _phone.Run("tap btnAddressDone");
+
+            Assert.Equal(quotes + 1, Quotes.Count);
+        }
+
+        [Fact]
         public void The_disclaimers_show_their_text_with_its_links()
         {
             Open();

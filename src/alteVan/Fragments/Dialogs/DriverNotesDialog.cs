@@ -9,15 +9,8 @@ namespace alteVan.Fragments.Dialogs
     /// </summary>
     public class DriverNotesDialog : DialogFragment
     {
-        private readonly Context _context;
-        private readonly string _remarks;
-        private readonly Action<string> _onSave;
-
         public DriverNotesDialog(Context context, string remarks, Action<string> onSave)
         {
-            _context = context;
-            _remarks = remarks;
-            _onSave = onSave;
         }
     }
 }

@@ -8,7 +8,7 @@ namespace alteVan.MelbeMex.CustomControls
 {
     /// <summary>
     /// A horizontal scroller of items (the children of its one child) that snaps the item nearest its middle to the
-    /// middle and raises ScrollItem when that item is another one than before.
+    /// middle when the finger lets go, and raises ScrollItem when that item is another one than before.
     /// </summary>
     public class CenteringHorizontalScrollView : HorizontalScrollView
     {
@@ -28,11 +28,12 @@ namespace alteVan.MelbeMex.CustomControls
             set => _activeItem = value;
         }
 
-        protected override void OnScrollChanged(int l, int t, int oldl, int oldt)
+        public override bool OnTouchEvent(MotionEvent e)
         {
-            base.OnScrollChanged(l, t, oldl, oldt);
-            if (!(GetChildAt(0) is ViewGroup items) || items.ChildCount == 0) return;
-            var middle = l + Width / 2;
+            var handled = base.OnTouchEvent(e);
+            if (e.Action != MotionEventActions.Up && e.Action != MotionEventActions.Cancel) return handled;
+            if (!(GetChildAt(0) is ViewGroup items) || items.ChildCount == 0) return handled;
+            var middle = ScrollX + Width / 2;
             var nearest = 0;
             for (var i = 1; i < items.ChildCount; i++)
             {
@@ -41,8 +42,9 @@ namespace alteVan.MelbeMex.CustomControls
 
             var changed = nearest != _activeItem;
             _activeItem = nearest;
-            ScrollTo(Middle(items.GetChildAt(nearest)) - Width / 2, t);
+            SmoothScrollTo(Middle(items.GetChildAt(nearest)) - Width / 2, ScrollY);
             if (changed) ScrollItem?.Invoke(this, new ItemScrolledEventArgs(nearest));
+            return handled;
         }
 
         private static int Middle(View item) => (int)item.GetX() + item.Width / 2;

@@ -30,7 +30,7 @@ namespace alteVan.MelbeMex.Helpers
             var inputMethodManager = (InputMethodManager)activity.GetSystemService(Context.InputMethodService);
             inputMethodManager.HideSoftInputFromWindow(activity.CurrentFocus?.WindowToken, HideSoftInputFlags.None);
         }
-    
+
         public int ConvertDpToPixel(float dp, Activity activity)
         {
             return (int)Math.Round(dp * activity.Resources.DisplayMetrics.Density);

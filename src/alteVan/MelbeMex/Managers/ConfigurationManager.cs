@@ -37,7 +37,7 @@ namespace alteVan.MelbeMex.Managers
 
             return response;
         }
-    
+
         /// <summary>
         /// The car types on offer, kept in AppSettings.CarTypes.
         /// </summary>

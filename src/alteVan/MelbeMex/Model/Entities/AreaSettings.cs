@@ -1,11 +1,10 @@
 namespace alteVan.MelbeMex.Model.Entities
 {
-    /// <summary>
-    /// The settings of the area the customer books in.
-    /// </summary>
-    public class AreaSettings
-    {
-        public int AreaID { get; set; }
-        public string Name { get; set; }
-    }
+  /// <summary>
+  /// The settings of the area the customer books in.
+  /// </summary>
+  public class AreaSettings
+  {
+    public string Name { get; set; }
+  }
 }

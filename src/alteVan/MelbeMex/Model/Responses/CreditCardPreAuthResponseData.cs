@@ -6,7 +6,6 @@ namespace alteVan.MelbeMex.Model.Responses
   /// </summary>
   public class CreditCardPreAuthResponseData
   {
-    public bool IsPreAuthExpired { get; set; }
     public bool CanProceedWithoutPreAuth { get; set; }
   }
 }
