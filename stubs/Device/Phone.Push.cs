@@ -3,7 +3,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using alteVan.MelbeMex.Helpers;
 using alteVan.MelbeMex.Managers;
 using Android.Content;
@@ -23,13 +22,8 @@ namespace Device
 
         /// <summary>The app's FirebaseMessagingService (the one its manifest registers for Firebase's messages), found in
         /// the app beside the program.</summary>
-        static Type FindMessagingService()
-        {
-            return Directory.GetFiles(AppContext.BaseDirectory, "*.dll").Where(ReferencesAndroid)
-                .SelectMany(path => Assembly.Load(AssemblyName.GetAssemblyName(path)).GetTypes())
-                .FirstOrDefault(t => t.IsSubclassOf(typeof(FirebaseMessagingService)))
-                ?? throw new DeviceException("the app has no Firebase messaging service");
-        }
+        static Type FindMessagingService() => AppTypes().FirstOrDefault(t => t.IsSubclassOf(typeof(FirebaseMessagingService)))
+            ?? throw new DeviceException("the app has no Firebase messaging service");
 
         /// <summary>What the app's sign-out does for push: unregisters the token stored on the phone.</summary>
         [Command("signout: the app's sign-out unregisters the stored push token")]

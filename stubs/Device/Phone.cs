@@ -2,6 +2,7 @@
 // person does (tap, typing, Back, a dialog's button) to the app's UI thread, waits until the app is idle and
 // prints the screen. The console program (Program.cs) and the tests drive it.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -48,16 +49,12 @@ namespace Device
 
         /// <summary>The [Activity(MainLauncher = true)] class of the app beside the program, as Android finds the
         /// launcher in the app's manifest.</summary>
-        public static Type FindLauncher()
-        {
-            foreach (var path in Directory.GetFiles(AppContext.BaseDirectory, "*.dll").Where(ReferencesAndroid))
-            {
-                var launcher = Assembly.Load(AssemblyName.GetAssemblyName(path)).GetTypes()
-                    .FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
-                if (launcher != null) return launcher;
-            }
-            throw new DeviceException("no [Activity(MainLauncher = true)] class beside the program");
-        }
+        public static Type FindLauncher() => AppTypes().FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
+            ?? throw new DeviceException("no [Activity(MainLauncher = true)] class beside the program");
+
+        /// <summary>The types of the assemblies beside the program that are built against Android.</summary>
+        static IEnumerable<Type> AppTypes() => Directory.GetFiles(AppContext.BaseDirectory, "*.dll").Where(ReferencesAndroid)
+            .SelectMany(path => Assembly.Load(AssemblyName.GetAssemblyName(path)).GetTypes());
 
         static bool ReferencesAndroid(string path)
         {
@@ -135,13 +132,12 @@ namespace Device
             _looper.Post(button);
         }
 
-        /// <summary>The views shown now: those of the dialog on top if there is one (it takes the input), else the
-        /// activity's.</summary>
+        /// <summary>The views shown now: the activity's, unless a dialog is shown (it takes the input, and has no
+        /// views).</summary>
         static View Window()
         {
             var activity = ActivityThread.Top ?? throw new DeviceException("no activity runs");
-            var dialog = activity.Dialogs.LastOrDefault();
-            return dialog != null ? dialog.Decor ?? throw new DeviceException("the dialog on top has no views") : activity.Decor;
+            return activity.Dialogs.Count == 0 ? activity.Decor : throw new DeviceException("the dialog on top has no views");
         }
 
         static View FindVisible(string id)
@@ -173,7 +169,6 @@ namespace Device
                 if (dialog.MessageText != null) screen.Append($": \"{dialog.MessageText}\"");
                 foreach (var button in dialog.Buttons) screen.Append($" [{button.Label}]");
                 screen.Append('\n');
-                foreach (var child in dialog.Decor?.Children ?? Array.Empty<View>()) Print(screen, child, 1);
             }
             return screen.ToString().TrimEnd('\n');
         });

@@ -62,7 +62,7 @@ namespace AlteVan.Server
     {
         public static void Map(WebApplication app)
         {
-            CreditCardEndpoints.Post<CreateBookingRequest>(app, "/api/Booking/Create", (customer, data, state) =>
+            CustomerBookingEndpoints.Post<CreateBookingRequest>(app, "/api/Booking/Create", (customer, data, state) =>
             {
                 var booking = data.Booking;
                 if (booking?.Pickup?.Address?.GEOLocation == null) return AppResponse<object>.Refused("A booking needs a pickup.");

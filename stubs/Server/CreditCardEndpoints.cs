@@ -8,7 +8,7 @@ using Microsoft.AspNetCore.Builder;
 
 namespace AlteVan.Server
 {
-    /// <summary>A request about the customer its Email names.</summary>
+    /// <summary>A customer's record, or a request about the customer, named by Email.</summary>
     public class ByCustomer
     {
         public string Email { get; set; }
@@ -39,7 +39,7 @@ namespace AlteVan.Server
     {
         public static void Map(WebApplication app)
         {
-            Post<CardRequest>(app, "/api/CreditCard/Register", (customer, data, state) =>
+            CustomerBookingEndpoints.Post<CardRequest>(app, "/api/CreditCard/Register", (customer, data, state) =>
             {
                 var details = data.CardDetails ?? new CardDetails();
                 var error = Check(details);
@@ -69,7 +69,7 @@ namespace AlteVan.Server
                 });
             });
 
-            Post<CardRequest>(app, "/api/CreditCard/SetDefault", (customer, data, state) =>
+            CustomerBookingEndpoints.Post<CardRequest>(app, "/api/CreditCard/SetDefault", (customer, data, state) =>
             {
                 var card = customer.Cards.FirstOrDefault(c => c.RCCI == data.RCCI?.Value);
                 if (card == null) return AppResponse<object>.Refused("The card is not registered to this customer.");
@@ -77,7 +77,7 @@ namespace AlteVan.Server
                 return AppResponse<object>.Succeeded(null);
             });
 
-            Post<CardRequest>(app, "/api/CreditCard/PreAuthState", (customer, data, state) =>
+            CustomerBookingEndpoints.Post<CardRequest>(app, "/api/CreditCard/PreAuthState", (customer, data, state) =>
             {
                 var card = customer.Cards.FirstOrDefault(c => c.RCCI == data.RCCI?.Value);
                 if (card == null) return AppResponse<object>.Refused("The card is not registered to this customer.");
@@ -122,20 +122,6 @@ namespace AlteVan.Server
         static void MakeDefault(CustomerBookingSettings customer, Card card)
         {
             foreach (var other in customer.Cards) other.IsDefault = other == card;
-        }
-
-        /// <summary>An endpoint about the customer the request's Email names (one who books); an unknown one is
-        /// refused.</summary>
-        internal static void Post<T>(WebApplication app, string path, Func<CustomerBookingSettings, T, ServerState, AppResponse<object>> answer) where T : ByCustomer
-        {
-            app.MapPost(path, (AppRequest<T> request, ServerState state) =>
-            {
-                lock (state)
-                {
-                    var customer = state.CustomerBookingSettings.FirstOrDefault(c => string.Equals(c.Email, request?.Data?.Email, StringComparison.OrdinalIgnoreCase));
-                    return customer == null ? AppResponse<object>.Refused("Unknown customer.") : answer(customer, request.Data, state);
-                }
-            });
         }
     }
 }

@@ -26,9 +26,8 @@ namespace AlteVan.Server
         public bool IsPreAuthExpired => !(PreAuthExpiresUtc > DateTime.UtcNow);
     }
 
-    public class CustomerBookingSettings
+    public class CustomerBookingSettings : ByCustomer
     {
-        public string Email { get; set; }
         public string PaymentMethod { get; set; }
         public string FareType { get; set; }
         public string CarTypeID { get; set; }
@@ -54,13 +53,13 @@ namespace AlteVan.Server
     {
         public static void Map(WebApplication app)
         {
-            Post(app, "/api/Customer/BookingDefaults", (customer, state) => new
+            Post<CustomerRequest>(app, "/api/Customer/BookingDefaults", (customer, data, state) => AppResponse<object>.Succeeded(new
             {
                 BookingDefaults = new { customer.PaymentMethod, customer.FareType, customer.PromptUserToChangeToFixedPrice },
                 RoamingPreferences = new { customer.CarTypeID },
-            });
+            }));
 
-            Post(app, "/api/Customer/PaymentSettings", (customer, state) => new
+            Post<CustomerRequest>(app, "/api/Customer/PaymentSettings", (customer, data, state) => AppResponse<object>.Succeeded(new
             {
                 customer.PaymentMethods,
                 CreditCards = customer.Cards.Select(c => new
@@ -73,20 +72,12 @@ namespace AlteVan.Server
                 }).ToList(),
                 PaymentGateways = state.PaymentGateways,
                 customer.CashOnlyEnabled,
-            });
+            }));
         }
 
-        /// <summary>An endpoint about the customer the request's Email names; an unknown one is refused.</summary>
-        static void Post(WebApplication app, string path, Func<CustomerBookingSettings, ServerState, object> answer)
-        {
-            app.MapPost(path, (AppRequest<CustomerRequest> request, ServerState state) =>
-            {
-                lock (state)
-                {
-                    var customer = state.CustomerBookingSettings.FirstOrDefault(c => string.Equals(c.Email, request?.Data?.Email, StringComparison.OrdinalIgnoreCase));
-                    return customer == null ? AppResponse<object>.Refused("Unknown customer.") : AppResponse<object>.Succeeded(answer(customer, state));
-                }
-            });
-        }
+        /// <summary>An endpoint about the customer the request's Email names (one who books); an unknown one is
+        /// refused.</summary>
+        internal static void Post<T>(WebApplication app, string path, Func<CustomerBookingSettings, T, ServerState, AppResponse<object>> answer)
+            where T : ByCustomer => CustomerEndpoints.Post(app, path, state => state.CustomerBookingSettings, answer);
     }
 }

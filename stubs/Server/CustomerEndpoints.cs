@@ -2,16 +2,16 @@
 // code, a new code sent again, a registration cancelled), the settings of their area and their data. A code "sent by
 // SMS" is written to the console.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 
 namespace AlteVan.Server
 {
-    public class Customer
+    public class Customer : ByCustomer
     {
         public int CustomerID { get; set; }
-        public string Email { get; set; }
         public string Mobile { get; set; }
         public bool IsVerified { get; set; }
 
@@ -32,9 +32,8 @@ namespace AlteVan.Server
         public string Name { get; set; }
     }
 
-    public class CustomerRequest
+    public class CustomerRequest : ByCustomer
     {
-        public string Email { get; set; }
         public int CustomerID { get; set; }
         public string Mobile { get; set; }
         public string VerificationCode { get; set; }
@@ -44,7 +43,7 @@ namespace AlteVan.Server
     {
         public static void Map(WebApplication app)
         {
-            Post(app, "/api/Customer/VerifyCustomer", (customer, data, state) =>
+            Post<Customer, CustomerRequest>(app, "/api/Customer/VerifyCustomer", state => state.Customers, (customer, data, state) =>
             {
                 if (customer.IsVerified) return AppResponse<object>.Refused("This customer is already verified.");
                 if (customer.VerificationCode != data.VerificationCode) return AppResponse<object>.Refused("The verification code is incorrect.");
@@ -54,7 +53,7 @@ namespace AlteVan.Server
                 return AppResponse<object>.Succeeded(null);
             });
 
-            Post(app, "/api/Customer/ConfirmMobileVerificationCode", (customer, data, state) =>
+            Post<Customer, CustomerRequest>(app, "/api/Customer/ConfirmMobileVerificationCode", state => state.Customers, (customer, data, state) =>
             {
                 if (customer.PendingMobile == null || customer.PendingMobile != data.Mobile)
                     return AppResponse<object>.Refused("No change to this mobile number is waiting to be confirmed.");
@@ -66,7 +65,7 @@ namespace AlteVan.Server
                 return AppResponse<object>.Succeeded(null);
             });
 
-            Post(app, "/api/Customer/ResendVerification", (customer, data, state) =>
+            Post<Customer, CustomerRequest>(app, "/api/Customer/ResendVerification", state => state.Customers, (customer, data, state) =>
             {
                 if (customer.IsVerified) return AppResponse<object>.Refused("This customer is already verified.");
                 var code = customer.VerificationCode;
@@ -76,7 +75,7 @@ namespace AlteVan.Server
                 return AppResponse<object>.Succeeded(null);
             });
 
-            Post(app, "/api/Customer/CancelRegistration", (customer, data, state) =>
+            Post<Customer, CustomerRequest>(app, "/api/Customer/CancelRegistration", state => state.Customers, (customer, data, state) =>
             {
                 if (customer.CustomerID != data.CustomerID) return AppResponse<object>.Refused("Unknown customer.");
                 if (customer.IsVerified) return AppResponse<object>.Refused("Only a registration awaiting verification can be cancelled.");
@@ -85,27 +84,29 @@ namespace AlteVan.Server
                 return AppResponse<object>.Succeeded(null);
             });
 
-            Post(app, "/api/Customer/UserRelatedData", (customer, data, state) => AppResponse<object>.Succeeded(new
+            Post<Customer, CustomerRequest>(app, "/api/Customer/UserRelatedData", state => state.Customers, (customer, data, state) => AppResponse<object>.Succeeded(new
             {
                 CustomerDetails = new { customer.CustomerID, customer.Email, customer.Mobile, customer.IsOpenAuthCustomer, customer.OAuthProviderUserID },
             }));
 
-            Post(app, "/api/Configuration/CurrentAreaSettings", (customer, data, state) =>
+            Post<Customer, CustomerRequest>(app, "/api/Configuration/CurrentAreaSettings", state => state.Customers, (customer, data, state) =>
             {
                 var area = state.Areas.FirstOrDefault(a => a.AreaID == customer.AreaID);
                 return area == null ? AppResponse<object>.Refused("The customer's area has no settings.") : AppResponse<object>.Succeeded(area);
             });
         }
 
-        /// <summary>An endpoint about the customer the request's Email names; an unknown one is refused.</summary>
-        static void Post(WebApplication app, string path, Func<Customer, CustomerRequest, ServerState, AppResponse<object>> handle)
+        /// <summary>An endpoint about the customer the request's Email names, among the customers listed; an unknown one
+        /// is refused.</summary>
+        internal static void Post<TCustomer, TRequest>(WebApplication app, string path, Func<ServerState, List<TCustomer>> customers,
+            Func<TCustomer, TRequest, ServerState, AppResponse<object>> answer) where TCustomer : ByCustomer where TRequest : ByCustomer
         {
-            app.MapPost(path, (AppRequest<CustomerRequest> request, ServerState state) =>
+            app.MapPost(path, (AppRequest<TRequest> request, ServerState state) =>
             {
                 lock (state)
                 {
-                    var customer = state.Customers.FirstOrDefault(c => string.Equals(c.Email, request?.Data?.Email, StringComparison.OrdinalIgnoreCase));
-                    return customer == null ? AppResponse<object>.Refused("Unknown customer.") : handle(customer, request.Data, state);
+                    var customer = customers(state).FirstOrDefault(c => string.Equals(c.Email, request?.Data?.Email, StringComparison.OrdinalIgnoreCase));
+                    return customer == null ? AppResponse<object>.Refused("Unknown customer.") : answer(customer, request.Data, state);
                 }
             });
         }

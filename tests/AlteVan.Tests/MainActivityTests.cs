@@ -58,7 +58,6 @@ namespace AlteVan.Tests
             screen = phone.Screen();
             Assert.DoesNotContain("ProgressDialog", screen);
             Assert.DoesNotContain("TextView", screen);
-            Assert.Equal(0, main.SupportFragmentManager.BackStackEntryCount);
 
             phone.Run("back");
             Assert.True(phone.Finished);

@@ -75,10 +75,6 @@ namespace Android.App
         {
         }
 
-        protected virtual void OnDestroy()
-        {
-        }
-
         /// <summary>Back with nothing else to go back to: the activity finishes.</summary>
         public virtual void OnBackPressed() => Finish();
 
@@ -121,11 +117,10 @@ namespace Android.App
         internal virtual void PerformDestroy()
         {
             Dialogs.Clear();
-            OnDestroy();
         }
     }
 
-    /// <summary>The root of a window (an activity's or a dialog's): screen-sized; after the tree changes it makes a
+    /// <summary>The root of an activity's window: screen-sized; after the tree changes it makes a
     /// layout pass on the UI thread and raises GlobalLayout when a size, place or visibility changed.</summary>
     internal sealed class DecorView : FrameLayout
     {

@@ -9,7 +9,7 @@ namespace Android.App
         public partial class Builder
         {
             public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) =>
-                SetButton(text, handler, (int)DialogButtonType.Neutral);
+                SetButton(text, handler);
         }
     }
 }

@@ -31,16 +31,16 @@ namespace Android.App
             public Builder SetMessage(Java.Lang.ICharSequence message) => SetMessage(message?.ToString());
 
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) =>
-                SetButton(text, handler, (int)DialogButtonType.Positive);
+                SetButton(text, handler);
 
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) =>
-                SetButton(text, handler, (int)DialogButtonType.Negative);
+                SetButton(text, handler);
 
-            Builder SetButton(string text, EventHandler<DialogClickEventArgs> handler, int which)
+            Builder SetButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
                 _dialog.Buttons.Add((text, () =>
                 {
-                    handler?.Invoke(_dialog, new DialogClickEventArgs(which));
+                    handler?.Invoke(_dialog, new DialogClickEventArgs());
                     _dialog.Dismiss();
                 }));
                 return this;
@@ -59,20 +59,7 @@ namespace Android.App
 
 namespace Android.Content
 {
-    public enum DialogButtonType
-    {
-        Positive = -1,
-        Negative = -2,
-        Neutral = -3,
-    }
-
     public partial class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which)
-        {
-            Which = which;
-        }
-
-        public int Which { get; }
     }
 }

@@ -1,9 +1,8 @@
 // Stand-in of Android.App.Dialog, AlertDialog and ProgressDialog: a window over its activity, with a title, a
-// message, buttons and/or a content view, which the device's screen shows and whose buttons it presses.
+// message and buttons, which the device's screen shows and whose buttons it presses.
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Views;
 
 namespace Android.App
 {
@@ -30,19 +29,9 @@ namespace Android.App
         /// <summary>The buttons the device can press, in the order shown.</summary>
         internal List<(string Label, Action Press)> Buttons { get; } = new List<(string, Action)>();
 
-        /// <summary>The root of the dialog's own views, if it has any.</summary>
-        internal DecorView Decor { get; private set; }
-
         public void SetTitle(string title) => _title = title;
 
         public void SetCancelable(bool flag) => _cancelable = flag;
-
-        public void SetContentView(View view)
-        {
-            Decor = Decor ?? new DecorView(Owner);
-            Decor.RemoveAllViews();
-            Decor.AddView(view);
-        }
 
         public virtual void Show()
         {

@@ -23,7 +23,6 @@ namespace Android.Content
     {
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor Remove(string key);
-        bool Commit();
         void Apply();
     }
 
@@ -101,14 +100,11 @@ namespace Android.Content
                 return this;
             }
 
-            public bool Commit()
+            public void Apply()
             {
                 _preferences.Write(_changes);
                 _changes.Clear();
-                return true;
             }
-
-            public void Apply() => Commit();
         }
     }
 }

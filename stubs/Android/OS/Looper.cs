@@ -29,8 +29,6 @@ namespace Android.OS
 
         public static Looper MainLooper => _main.Value;
 
-        public static Looper MyLooper() => _main.IsValueCreated && _main.Value.IsCurrentThread ? _main.Value : null;
-
         public bool IsCurrentThread => Thread.CurrentThread == _thread;
 
         static long Now => Stopwatch.GetTimestamp() * 1000 / Stopwatch.Frequency;

@@ -1,5 +1,5 @@
 // Stand-in of Android.Text.TextChangedEventArgs: what TextView.TextChanged hands on, as a TextWatcher's
-// onTextChanged gets it: the whole text after the change, and where it changed.
+// onTextChanged gets it: the whole text after the change.
 using System;
 using System.Collections.Generic;
 
@@ -7,18 +7,12 @@ namespace Android.Text
 {
     public partial class TextChangedEventArgs : EventArgs
     {
-        public TextChangedEventArgs(IEnumerable<char> text, int start, int before, int after)
+        public TextChangedEventArgs(IEnumerable<char> text)
         {
             Text = text;
-            Start = start;
-            BeforeCount = before;
-            AfterCount = after;
         }
 
         /// <summary>The whole text after the change; ToString() gives it as a string.</summary>
         public IEnumerable<char> Text { get; }
-        public int Start { get; }
-        public int BeforeCount { get; }
-        public int AfterCount { get; }
     }
 }

@@ -14,9 +14,6 @@ namespace Android.Util
 
     public partial interface IAttributeSet
     {
-        int AttributeCount { get; }
-        string GetAttributeName(int index);
-        string GetAttributeValue(int index);
         string GetAttributeValue(string namespaceUri, string name);
     }
 }

@@ -90,12 +90,6 @@ namespace Android.Views
             _attributes = element.Attributes().Where(a => !a.IsNamespaceDeclaration).ToArray();
         }
 
-        public int AttributeCount => _attributes.Length;
-
-        public string GetAttributeName(int index) => _attributes[index].Name.LocalName;
-
-        public string GetAttributeValue(int index) => _attributes[index].Value;
-
         public string GetAttributeValue(string namespaceUri, string name) =>
             _attributes.FirstOrDefault(a => a.Name == XName.Get(name, namespaceUri ?? ""))?.Value;
     }

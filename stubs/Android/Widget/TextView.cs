@@ -34,9 +34,8 @@ namespace Android.Widget
             set
             {
                 RequestLayout();
-                var before = _text.Length;
                 _text = new EditableText(value ?? "");
-                TextChanged?.Invoke(this, new TextChangedEventArgs(_text, 0, before, _text.Length));
+                TextChanged?.Invoke(this, new TextChangedEventArgs(_text));
             }
         }
 
@@ -44,7 +43,7 @@ namespace Android.Widget
         internal void Type(char key)
         {
             _text.Append(key);
-            TextChanged?.Invoke(this, new TextChangedEventArgs(_text, _text.Length - 1, 0, 1));
+            TextChanged?.Invoke(this, new TextChangedEventArgs(_text));
         }
 
         internal override string Describe() => "\"" + Text + "\"";

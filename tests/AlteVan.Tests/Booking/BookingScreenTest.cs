@@ -1,6 +1,5 @@
 using System;
 using alteVan.MelbeMex;
-using alteVan.MelbeMex.Helpers;
 using AlteVan.Tests.Push;
 using Device;
 using Microsoft.Extensions.DependencyInjection;
@@ -19,13 +18,12 @@ namespace AlteVan.Tests.Booking
 
         protected BookingScreenTest()
         {
-            WebAPIUrls.Instance.BaseAddress = _backend.BaseAddress;
             _phone.Start();
             AppSettings.Instance.MainMapVm.ClearBooking = true;
         }
 
         /// <summary>The signed-in customer is one for the process: this test's goes.</summary>
-        public void Dispose()
+        public virtual void Dispose()
         {
             _phone.FinishAll();
             AppSettings.Instance.CustomerDetails = null;

@@ -3,55 +3,36 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using alteVan.MelbeMex;
-using alteVan.MelbeMex.Helpers;
-using alteVan.MelbeMex.LocationProviders;
 using alteVan.MelbeMex.Managers;
 using alteVan.MelbeMex.Model.Responses;
-using AlteVan.Tests.Push;
+using AlteVan.Tests.Booking;
 using Com.Google.Maps.Android;
-using Device;
 using Xunit;
 
 namespace AlteVan.Tests.Map
 {
     /// <summary>The booking screen's map on the device, opened as the main map does for a signed-in customer, against a
     /// backend (with its Google directions stand-in) started fresh from its seed for each test.</summary>
-    public sealed class BookingMapTests : IDisposable
+    public sealed class BookingMapTests : BookingScreenTest
     {
-        const string Trip = "booking 4 -37.8183,144.9671 Flinders Street Station | -37.6690,144.8410 Melbourne Airport";
-
-        readonly BackendFixture _backend = new BackendFixture();
-        readonly Phone _phone = new Phone();
         AppResponse<GetNearbyVehiclesResponseData> _lastVehicles;
         int _updates;
 
         public BookingMapTests()
         {
-            WebAPIUrls.Instance.BaseAddress = _backend.BaseAddress;
-            GoogleLocationManager.Instance.DirectionsAddress = _backend.BaseAddress + "maps/api/directions/json";
             VehicleLocationManager.Instance.OnNearByVehiclesUpdate += Counted;
-            _phone.Start();
-            AppSettings.Instance.MainMapVm.ClearBooking = true;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            _phone.FinishAll();
             VehicleLocationManager.Instance.OnNearByVehiclesUpdate -= Counted;
-            AppSettings.Instance.CustomerDetails = null;
-            _backend.Dispose();
+            base.Dispose();
         }
 
         void Counted(object sender, AppResponse<GetNearbyVehiclesResponseData> response)
         {
             _lastVehicles = response;
             Interlocked.Increment(ref _updates);
-        }
-
-        string Open()
-        {
-            _phone.Run("signin jo.citizen@example.com");
-            return _phone.Run(Trip);
         }
 
         static (int X, int Y) At(string screen, string pattern)
@@ -169,14 +150,13 @@ namespace AlteVan.Tests.Map
         public void Polling_starts_when_the_map_loads_and_stops_when_the_screen_closes()
         {
             Open();
-            Assert.True(SpinWait.SpinUntil(() => _updates > 0, TimeSpan.FromSeconds(10)));
+            Assert.True(SpinWait.SpinUntil(() => _updates >= 2, TimeSpan.FromSeconds(15)));
 
             _phone.Run("back");
             var updates = _updates;
-            Thread.Sleep(TimeSpan.FromSeconds(6));
 
             Assert.False(VehicleLocationManager.Instance.ShouldPerformNearByCars);
-            Assert.Equal(updates, _updates);
+            Assert.False(SpinWait.SpinUntil(() => _updates > updates, TimeSpan.FromSeconds(6)));
         }
     }
 }

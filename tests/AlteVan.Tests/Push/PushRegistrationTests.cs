@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using alteVan.MelbeMex.Helpers;
@@ -15,17 +13,15 @@ using Xunit;
 
 namespace AlteVan.Tests.Push
 {
-    /// <summary>The backend replacement, started in this process on a free port.</summary>
+    /// <summary>The backend replacement, started in this process on the port the app's string resources name.</summary>
     public sealed class BackendFixture : IDisposable
     {
         public WebApplication App { get; }
-        public string BaseAddress { get; }
 
         public BackendFixture()
         {
-            App = Server.Program.Build(Path.Combine(AppContext.BaseDirectory, "seed.json"), 0);
+            App = Server.Program.Build(Path.Combine(AppContext.BaseDirectory, "seed.json"), Server.Program.DefaultPort);
             App.StartAsync().GetAwaiter().GetResult();
-            BaseAddress = App.Urls.Single() + "/";
         }
 
         public bool IsRegistered(string token)
@@ -45,10 +41,9 @@ namespace AlteVan.Tests.Push
         public PushRegistrationTests(BackendFixture backend)
         {
             _backend = backend;
-            WebAPIUrls.Instance.BaseAddress = backend.BaseAddress;
         }
 
-        static string StoredToken => StorageManager.Instance.Get<string>(StorageKeys.Instance.GOOGLE_CLOUD_MESSAGING_TOKEN);
+        internal static string StoredToken => StorageManager.Instance.Get<string>(StorageKeys.Instance.GOOGLE_CLOUD_MESSAGING_TOKEN);
 
         [Fact]
         public async Task A_new_token_from_Firebase_is_registered_and_sign_out_unregisters_it()
@@ -76,21 +71,21 @@ namespace AlteVan.Tests.Push
             Assert.Equal("A push token is required.", response.Header.ErrorText);
             Assert.Equal("earlier-token", StoredToken);
         }
+    }
 
+    /// <summary>No server listens at the address the app's string resources name.</summary>
+    public class PushWithoutServerTests
+    {
         [Fact]
         public async Task An_unreachable_server_gives_the_managers_failure_and_unregistering_still_removes_the_token()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            WebAPIUrls.Instance.BaseAddress = $"http://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}/";
-            listener.Stop();
             StorageManager.Instance.Set(StorageKeys.Instance.GOOGLE_CLOUD_MESSAGING_TOKEN, "phone-token-2");
 
             var response = await PushNotificationsManager.Instance.ConfigurePushNotificationsOnBase("phone-token-2", false);
 
             Assert.False(response.Header.Success);
             Assert.Equal("PushNotifications configuration error", response.Header.ErrorText);
-            Assert.Null(StoredToken);
+            Assert.Null(PushRegistrationTests.StoredToken);
         }
     }
 }

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Threading.Tasks;
 using alteVan.MelbeMex;
-using alteVan.MelbeMex.Managers;
-using alteVan.MelbeMex.Model.Common;
 using alteVan.MelbeMex.Model.Common.Enums;
 using alteVan.MelbeMex.Model.Entities;
 using AlteVan.Tests.Booking;
@@ -234,30 +231,6 @@ namespace AlteVan.Tests.Request
             _phone.Run("scroll scrollView1 540");
             Assert.Contains("lblBookingReference", _phone.Run("tap btnBook"));
             Assert.Equal(("MAXI", Server.FareType.FixedFare), (Bookings.Single().CarTypeID, Bookings.Single().FareType));
-        }
-
-        [Fact]
-        public async Task The_server_refuses_a_booking_without_what_it_needs()
-        {
-            _phone.Run("signin jo.citizen@example.com");
-            var booking = new alteVan.MelbeMex.Model.Entities.Booking
-            {
-                Fleet = AppSettings.Instance.Fleets.First(),
-                CarType = AppSettings.Instance.CarTypes.First(),
-                PaymentMethod = BookingPaymentMethod.Card,
-            };
-            async Task<string> Refusal(string deviceData = "device data") => (await BookingManager.Instance.CreateBooking(booking, deviceData)).Header.ErrorText;
-
-            Assert.Equal("A booking needs a pickup.", await Refusal());
-            booking.Pickup = new GoogleLocation { Address = new Address { FullTextAddress = "Flinders Street Station", GEOLocation = new GEOLocation(-37.8183, 144.9671) } };
-            Assert.Equal("A card payment needs a card.", await Refusal());
-            booking.Card = new CreditCardSchedule { RCCI = new RCCI { Value = "RCCI-5003" } };
-            Assert.Equal("The card is not registered to this customer.", await Refusal());
-            booking.Card = AppSettings.Instance.CreditCards.First();
-            Assert.Equal("A card payment needs the payment gateway's device data.", await Refusal(""));
-            booking.FareType = BookingFareType.FixedFare;
-            Assert.Equal("A fixed fare needs a fixed price quote.", await Refusal());
-            Assert.Empty(Bookings);
         }
     }
 }

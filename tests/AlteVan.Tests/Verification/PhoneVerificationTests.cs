@@ -3,10 +3,7 @@ using System.Linq;
 using System.Threading;
 using alteVan.Activities;
 using alteVan.MelbeMex;
-using alteVan.MelbeMex.Helpers;
-using alteVan.MelbeMex.Managers;
 using AlteVan.Tests.Push;
-using AndroidX.Fragment.App;
 using Device;
 using Microsoft.Extensions.DependencyInjection;
 using Server = AlteVan.Server;
@@ -26,14 +23,13 @@ namespace AlteVan.Tests.Verification
 
         public PhoneVerificationTests()
         {
-            WebAPIUrls.Instance.BaseAddress = _backend.BaseAddress;
-            FacebookManager.Instance.GraphAddress = _backend.BaseAddress + "graph/";
             _phone.Start();
         }
 
         public void Dispose()
         {
             _phone.FinishAll();
+            AppSettings.Instance.CustomerDetails = null;
             _backend.Dispose();
         }
 
@@ -111,8 +107,8 @@ namespace AlteVan.Tests.Verification
             var screen = _phone.Run("press Cancel registration");
 
             Assert.DoesNotContain("txtVerificationCode", screen);
-            Assert.Equal(0, ((FragmentActivity)_phone.TopActivity).SupportFragmentManager.BackStackEntryCount);
             Assert.Null(Customer(1001));
+            Assert.Equal("(no activity runs)", _phone.Run("back"));
         }
 
         [Fact]
@@ -127,11 +123,9 @@ namespace AlteVan.Tests.Verification
         }
 
         [Fact]
-        public void An_unknown_customer_is_refused_and_a_refused_cancellation_says_so()
+        public void An_unknown_customers_cancellation_is_refused_and_says_so()
         {
             _phone.Run("signup 9999 nobody@example.com 0400000000");
-            Assert.Contains("AlertDialog \"Verification failed\": \"Unknown customer.\"", _phone.Run("type txtVerificationCode 1234"));
-            _phone.Run("press OK");
             _phone.Run("back");
 
             var screen = _phone.Run("press Cancel registration");

@@ -13,16 +13,10 @@ namespace alteVan.MelbeMex.Helpers
         {
         }
 
-        private string _baseAddress;
-
         /// <summary>
-        /// Read from the web_api_base_address string resource unless set, so a run can point the app at another server.
+        /// Read from the web_api_base_address string resource.
         /// </summary>
-        public string BaseAddress
-        {
-            get => _baseAddress ?? (_baseAddress = Android.App.Application.Context.GetString(Resource.String.web_api_base_address));
-            set => _baseAddress = value;
-        }
+        public string BaseAddress => Android.App.Application.Context.GetString(Resource.String.web_api_base_address);
 
         public string ConfigurePushNotifications => BaseAddress + "api/PushNotifications/Configure";
 

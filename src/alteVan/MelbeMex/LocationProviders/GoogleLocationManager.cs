@@ -26,16 +26,10 @@ namespace alteVan.MelbeMex.LocationProviders
         /// </summary>
         public string GoogleBrowserApiKey => Application.Context.GetString(Resource.String.google_browser_api_key);
 
-        private string _directionsAddress;
-
         /// <summary>
-        /// Google's directions web service: the google_directions_address string resource unless set.
+        /// Google's directions web service: the google_directions_address string resource.
         /// </summary>
-        public string DirectionsAddress
-        {
-            get => _directionsAddress ?? (_directionsAddress = Application.Context.GetString(Resource.String.google_directions_address));
-            set => _directionsAddress = value;
-        }
+        public string DirectionsAddress => Application.Context.GetString(Resource.String.google_directions_address);
 
         /// <summary>
         /// Raised with the encoded route once the way from the pickup to the destination is known; the main map's

@@ -16,20 +16,14 @@ namespace alteVan.MelbeMex.Managers
 
         private readonly HttpClient _client = new HttpClient(new AndroidClientHandler());
 
-        private string _graphAddress;
-
         private FacebookManager()
         {
         }
 
         /// <summary>
-        /// Read from the facebook_graph_address string resource unless set.
+        /// Read from the facebook_graph_address string resource.
         /// </summary>
-        public string GraphAddress
-        {
-            get => _graphAddress ?? (_graphAddress = Application.Context.GetString(Resource.String.facebook_graph_address));
-            set => _graphAddress = value;
-        }
+        public string GraphAddress => Application.Context.GetString(Resource.String.facebook_graph_address);
 
         /// <summary>
         /// Keeps the user's profile picture in AppSettings.ProfilePhoto; when Graph can't give it, none is kept.

@@ -1,7 +1,6 @@
 // Stand-in of AndroidX.Fragment.App.Fragment and FragmentActivity: a part of an activity's screen with its own
 // lifecycle, which the activity's FragmentManager runs.
 using System;
-using Android.Content;
 using Android.Content.Res;
 using Android.OS;
 using Android.Views;
@@ -11,8 +10,6 @@ namespace AndroidX.Fragment.App
     public partial class Fragment : Java.Lang.Object
     {
         public FragmentActivity Activity { get; internal set; }
-
-        public Context Context => Activity;
 
         public Resources Resources =>
             (Activity ?? throw new InvalidOperationException($"Fragment {GetType().Name} not attached to a context.")).Resources;

@@ -24,16 +24,7 @@ namespace AndroidX.Fragment.App
             _host = host;
         }
 
-        /// <summary>The added fragments, in the order they were added.</summary>
-        public IList<Fragment> Fragments => _added.ToList();
-
-        public int BackStackEntryCount => _backStack.Count;
-
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
-
-        public Fragment FindFragmentById(int id) => _added.LastOrDefault(f => f.Id == id);
-
-        public Fragment FindFragmentByTag(string tag) => _added.LastOrDefault(f => f.Tag == tag);
 
         public void PopBackStack() => Enqueue(() => Pop(null, 0));
 
@@ -229,8 +220,6 @@ namespace AndroidX.Fragment.App
             _manager.Enqueue(Run);
             return 0;
         }
-
-        public int CommitAllowingStateLoss() => Commit();
 
         void Run()
         {
