@@ -189,20 +189,14 @@ namespace Android.Views
             location[1] = (int)y;
         }
 
-        public int ScrollX { get; set; }
+        public int ScrollX { get; private set; }
 
-        public int ScrollY { get; set; }
+        public int ScrollY { get; private set; }
 
-        public virtual void ScrollTo(int x, int y)
+        public void ScrollTo(int x, int y)
         {
-            int oldX = ScrollX, oldY = ScrollY;
             ScrollX = x;
             ScrollY = y;
-            if (oldX != x || oldY != y) OnScrollChanged(x, y, oldX, oldY);
-        }
-
-        protected virtual void OnScrollChanged(int l, int t, int oldl, int oldt)
-        {
         }
     }
 

@@ -81,7 +81,7 @@ namespace Android.Widget
         {
         }
 
-        /// <summary>Scrolls to the place at once (nothing is animated); OnScrollChanged tells subclasses.</summary>
+        /// <summary>Scrolls to the place at once (nothing is animated).</summary>
         public void SmoothScrollTo(int x, int y) => ScrollTo(x, y);
     }
 }
