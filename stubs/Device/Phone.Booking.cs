@@ -98,24 +98,7 @@ namespace Device
         }
 
         [Command("taptext <text>: taps the visible view showing exactly that text (a row without an id)")]
-        void TapTextCommand(string text)
-        {
-            var target = _looper.Invoke(() =>
-            {
-                View Search(View view)
-                {
-                    if (view.Visibility != ViewStates.Visible) return null;
-                    if (view is TextView textView && textView.Text == text) return view;
-                    return view.Children.Select(Search).FirstOrDefault(v => v != null);
-                }
-                for (var view = Search(Window()); view != null; view = view.Parent as View)
-                    if (view.HasClickHandler) return view;
-                throw new DeviceException($"no view showing \"{text}\" takes taps");
-            });
-            RunOnUiThread(() =>
-            {
-                if (target.Enabled) target.PerformClick();
-            });
-        }
+        void TapTextCommand(string text) =>
+            Tap(() => FindVisible(view => view is TextView textView && textView.Text == text), $"no view showing \"{text}\" takes taps");
     }
 }

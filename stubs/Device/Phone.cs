@@ -79,13 +79,17 @@ namespace Device
 
         /// <summary>Taps the visible view with that id: the click goes to it or to the nearest view holding it that
         /// takes clicks, and does nothing when that one is disabled.</summary>
-        public void Tap(string id)
+        public void Tap(string id) => Tap(() => FindVisible(id), $"'{id}' takes no taps");
+
+        /// <summary>Taps the view found: the click goes to it or to the nearest view holding it that takes clicks, and
+        /// does nothing when that one is disabled.</summary>
+        void Tap(Func<View> find, string noTaps)
         {
             var target = _looper.Invoke(() =>
             {
-                for (var view = FindVisible(id); view != null; view = view.Parent as View)
+                for (var view = find(); view != null; view = view.Parent as View)
                     if (view.HasClickHandler) return view;
-                throw new DeviceException($"'{id}' takes no taps");
+                throw new DeviceException(noTaps);
             });
             _looper.Post(() =>
             {
@@ -143,13 +147,19 @@ namespace Device
         static View FindVisible(string id)
         {
             var resourceId = ResourceTable.IdOf("Id", id);
+            return FindVisible(view => resourceId != 0 && view.Id == resourceId) ?? throw new DeviceException($"no view '{id}' on the screen");
+        }
+
+        /// <summary>The first visible view that matches, in the order the screen shows them, or null.</summary>
+        static View FindVisible(Func<View, bool> match)
+        {
             View Search(View view)
             {
                 if (view.Visibility != ViewStates.Visible) return null;
-                if (resourceId != 0 && view.Id == resourceId) return view;
+                if (match(view)) return view;
                 return view.Children.Select(Search).FirstOrDefault(v => v != null);
             }
-            return Search(Window()) ?? throw new DeviceException($"no view '{id}' on the screen");
+            return Search(Window());
         }
 
         /// <summary>The screen as text: the top activity's visible views as a tree (type, #id, text or image,
