@@ -1,7 +1,7 @@
 // Part of the backend replacement: bookings. A booking is stored with a reference and a status once it has what it
 // needs: a pickup, a car type of its fleet, a payment method the fleet and the customer take, for a card payment a
 // card registered to the customer and the gateway's device data, and for a fixed fare a quote this server issued for
-// its car type. GET /api/Booking/Bookings lists them.
+// its car type; it keeps the company chosen, if any. GET /api/Booking/Bookings lists them.
 using System;
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
@@ -31,6 +31,8 @@ namespace AlteVan.Server
         public string FixedPriceQuoteReference { get; set; }
         public bool TipsEnabled { get; set; }
         public Tip Tip { get; set; }
+        /// <summary>The company (outload target) chosen on the company screen; none for any company.</summary>
+        public Named Network { get; set; }
     }
 
     public class CreateBookingRequest : ByCustomer
@@ -56,6 +58,7 @@ namespace AlteVan.Server
         public string FixedPriceQuoteReference { get; set; }
         public int TipAmount { get; set; }
         public string DeviceData { get; set; }
+        public string NetworkID { get; set; }
     }
 
     public static class BookingEndpoints
@@ -105,11 +108,12 @@ namespace AlteVan.Server
                     FixedPriceQuoteReference = quote?.Reference,
                     TipAmount = booking.TipsEnabled ? booking.Tip?.Amount ?? 0 : 0,
                     DeviceData = data.DeviceData,
+                    NetworkID = booking.Network?.Identifier,
                 };
                 state.Bookings.Add(stored);
                 Console.WriteLine($"booking {stored.BookingId} of {stored.Email}: {stored.CarTypeID} from {stored.Pickup} to {stored.Destination}, " +
                                   $"{(stored.RequestedDateUTC.HasValue ? $"{stored.RequestedDateUTC:u}" : "now")}, {stored.FareType}" +
-                                  $"{(quote == null ? "" : $" {fleet.CurrencySymbol}{quote.Price}")}, {stored.PaymentMethod}{(card == null ? "" : $" {card.TruncatedPAN}")}, tip {stored.TipAmount}");
+                                  $"{(quote == null ? "" : $" {fleet.CurrencySymbol}{quote.Price}")}, {stored.PaymentMethod}{(card == null ? "" : $" {card.TruncatedPAN}")}, tip {stored.TipAmount}, company {stored.NetworkID ?? "any"}");
                 return AppResponse<object>.Succeeded(new { Booking = new { stored.BookingId, stored.BookingStatusLabel } });
             });
 

@@ -121,7 +121,7 @@ namespace AlteVan.Tests.Map
         }
 
         [Fact]
-        public void The_company_and_a_queue_jump_tip_are_chosen_and_shown()
+        public void The_company_and_a_queue_jump_tip_are_chosen_and_shown_and_the_company_reaches_the_booking()
         {
             Assert.Contains("TextView #lblCompanyName \"Any company\"", Open());
 
@@ -144,6 +144,11 @@ namespace AlteVan.Tests.Map
             screen = _phone.Run("taptext No Queue Jump");
             Assert.Contains("TextView #lblQueueJump \"Add Queue Jump\"", screen);
             Assert.False(AppSettings.Instance.MainMapVm.GetCurrentBooking.TipsEnabled);
+
+            _phone.Run("tap btnBook");
+            _phone.Run("press NO");
+            lock (State)
+                Assert.Equal("YARRA", Assert.Single(State.Bookings).NetworkID);
         }
 
         [Fact]
