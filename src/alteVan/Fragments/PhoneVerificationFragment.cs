@@ -37,10 +37,15 @@ namespace alteVan.Fragments
         private readonly Action _verificationCompletedAction;
         public PhoneVerificationFragment()
         {
+            _vm = new PhoneVerificationVm
+            {
+                CustomerDetails = AppSettings.Instance.CustomerDetails,
+            };
         }
 
         /// <summary>
-        /// Only this constructor creates _vm. The ProfileFragment paths in TextChanged and
+        /// This constructor and the parameterless one, which the system calls to recreate the
+        /// fragment, create _vm. The ProfileFragment paths in TextChanged and
         /// OnBackButtonClick never read it; only the sign-up paths do.
         /// </summary>
         public PhoneVerificationFragment(Type callingFragment, string mobile = "")

@@ -1,9 +1,13 @@
 using System;
 using System.Linq;
 using System.Threading;
+using alteVan;
 using alteVan.Activities;
+using alteVan.Fragments;
+using alteVan.Managers;
 using alteVan.MelbeMex;
 using AlteVan.Tests.Push;
+using AndroidX.Fragment.App;
 using Device;
 using Microsoft.Extensions.DependencyInjection;
 using Server = AlteVan.Server;
@@ -58,6 +62,20 @@ namespace AlteVan.Tests.Verification
             Assert.Equal("Melbourne", AppSettings.Instance.AreaSettings.Name);
             Assert.NotNull(AppSettings.Instance.ProfilePhoto);
             Assert.True(SpinWait.SpinUntil(() => AppSettings.Instance.CustomerDetails != heldDetails, TimeSpan.FromSeconds(10)));
+        }
+
+        [Fact]
+        public void A_screen_the_system_recreated_verifies_the_sign_up_customer()
+        {
+            _phone.Run(SignUp);
+            var activity = (FragmentActivity)_phone.TopActivity;
+            _phone.RunOnUiThread(() => FragmentsManager.Instance.AddFragment(activity, Resource.Id.mainFragmentLayout,
+                new PhoneVerificationFragment(), FragmentsManager.Instance.GetTopFragment(activity)));
+
+            _phone.Run("type txtVerificationCode 4821");
+
+            Assert.IsType<MainActivity>(_phone.TopActivity);
+            Assert.True(Customer(1001).IsVerified);
         }
 
         [Fact]
