@@ -103,7 +103,10 @@ namespace alteVan.Fragments
             _vm = new BookingConfirmationVm(AppSettings.Instance.MainMapVm.GetCurrentBooking) { ETA = Math.Ceiling(eta).ToString("G") };
             _transitionCompleteAction = transitionCompleteAction;
         }
-        public BookingConfirmationFragment() : base() { }
+        public BookingConfirmationFragment() : base(AppSettings.Instance.MainMapVm.GetCurrentBooking)
+        {
+            _vm = new BookingConfirmationVm(AppSettings.Instance.MainMapVm.GetCurrentBooking);
+        }
         public override void OnCreate(Bundle savedInstanceState)
         {
             // This is set before base.OnCreate, so it is already true while the base class

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using alteVan.Fragments;
+using alteVan.Managers;
 using alteVan.MelbeMex.Model.Common.Enums;
+using AndroidX.Fragment.App;
 using Server = AlteVan.Server;
 using Xunit;
 
@@ -36,6 +39,20 @@ namespace AlteVan.Tests.Booking
             Assert.DoesNotContain("Toolbar", screen);
             Assert.Equal(4, screen.Split('\n').Count(line => line.Trim() == "CarView [bitmap 330x330]"));
             Assert.All(Quotes, quote => Assert.Equal("STD", quote.CarTypeID));
+        }
+
+        [Fact]
+        public void A_screen_the_system_recreated_shows_the_trip_and_the_estimate()
+        {
+            Open();
+            var activity = (FragmentActivity)_phone.TopActivity;
+            _phone.RunOnUiThread(() => FragmentsManager.Instance.AddFragment(activity, alteVan.Resource.Id.mainFragmentLayout,
+                new BookingConfirmationFragment(), FragmentsManager.Instance.GetTopFragment(activity)));
+
+            var screen = _phone.Run("screen");
+
+            Assert.Contains("TextView #txtPickupAddress \"Flinders Street Station\"", screen);
+            Assert.Contains("TextView #txtFare \"$36 - $45\"", screen);
         }
 
         [Fact]
