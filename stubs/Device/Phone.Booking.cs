@@ -55,7 +55,7 @@ namespace Device
                 var mainMap = AppSettings.Instance.MainMapVm;
                 var booking = mainMap.GetCurrentBooking;
                 booking.Fleet = AppSettings.Instance.Fleets.FirstOrDefault();
-                var carTypes = CommonHelper.Instance.GetAvalableCarTypes();
+                var carTypes = CommonHelper.Instance.GetAvailableCarTypes();
                 mainMap.CarType = carTypes.FirstOrDefault(c => c.Identifier == AppSettings.Instance.DefaultRoamingPreferences?.CarTypeID) ?? carTypes.FirstOrDefault();
                 booking.PaymentMethod = AppSettings.Instance.CustomerBookingDefaults?.PaymentMethod ?? BookingPaymentMethod.Cash;
                 booking.FareType = AppSettings.Instance.CustomerBookingDefaults?.FareType ?? BookingFareType.Metered;

@@ -85,7 +85,7 @@ namespace alteVan.Fragments
             PlaceMarkers();
             _route?.Remove();
             _route = null;
-            var encodedRoute = AppSettings.Instance.MainMapVm.EncodededRoute;
+            var encodedRoute = AppSettings.Instance.MainMapVm.EncodedRoute;
             if (!string.IsNullOrWhiteSpace(encodedRoute))
             {
                 _route = _map.AddPolyline(new PolylineOptions().Add(PolyUtil.Decode(encodedRoute).ToArray()));

@@ -120,7 +120,7 @@ namespace alteVan.Fragments
             ((MainActivity)Activity).RemoveNavigationMenu();
 
             VehicleLocationManager.Instance.OnNearByVehiclesUpdate += Instance_OnNearByVehiclesUpdate;
-            FragmentsManager.Instance.OnPerformMearbyCars += Instance_OnPerformMearbyCars;
+            FragmentsManager.Instance.OnPerformNearbyCars += Instance_OnPerformNearbyCars;
 
             var view  = inflater.Inflate(Resource.Layout.booking_confirmation, container, false);
 
@@ -349,10 +349,10 @@ namespace alteVan.Fragments
             // With fewer than two payment methods there is nothing to choose between, so tapping
             // the payment label does nothing.
             _ignorePaymentTypeSelection = CommonHelper.Instance.GetAvailablePaymentMethods().Count < 2;
-            _vm.AvailableCarTypes = CommonHelper.Instance.GetAvalableCarTypes();
+            _vm.AvailableCarTypes = CommonHelper.Instance.GetAvailableCarTypes();
             // FindIndex returns -1 when the roaming default car type is not in the list. The check
             // below clamps that to the first car type.
-            carTypeIndex = CommonHelper.Instance.GetAvalableCarTypes().FindIndex(ct => ct.Identifier == AppSettings.Instance.DefaultRoamingPreferences.CarTypeID);
+            carTypeIndex = CommonHelper.Instance.GetAvailableCarTypes().FindIndex(ct => ct.Identifier == AppSettings.Instance.DefaultRoamingPreferences.CarTypeID);
 
             if (carTypeIndex <= 0)
             {
@@ -410,7 +410,7 @@ namespace alteVan.Fragments
         }
         private void RouteUpdates(object sender, string e)
         {
-            _vm.EncodedRoute = AppSettings.Instance.MainMapVm.EncodededRoute;
+            _vm.EncodedRoute = AppSettings.Instance.MainMapVm.EncodedRoute;
         }
 
         void Instance_OnNearByVehiclesUpdate(object sender, AppResponse<GetNearbyVehiclesResponseData> nearByVehiclesResponse)
@@ -474,7 +474,7 @@ namespace alteVan.Fragments
             }
         }
 
-        private void Instance_OnPerformMearbyCars(object sender, object e)
+        private void Instance_OnPerformNearbyCars(object sender, object e)
         {
             DrawRoute();
             VehicleLocationManager.Instance.CarTpye = AppSettings.Instance.MainMapVm.CarType;
@@ -512,9 +512,9 @@ namespace alteVan.Fragments
                 SetMapPadding(left, top, right, bottom);
 
                 // Routes and nearby cars are drawn only when an encoded route already exists.
-                // Otherwise DrawRoute is triggered later by OnPerformMearbyCars or by route
+                // Otherwise DrawRoute is triggered later by OnPerformNearbyCars or by route
                 // updates.
-                if (!string.IsNullOrWhiteSpace(AppSettings.Instance.MainMapVm.EncodededRoute))
+                if (!string.IsNullOrWhiteSpace(AppSettings.Instance.MainMapVm.EncodedRoute))
                 {
                     DrawRoute();
                     VehicleLocationManager.Instance.CarTpye = AppSettings.Instance.MainMapVm.CarType;
@@ -1168,7 +1168,7 @@ namespace alteVan.Fragments
             VehicleLocationManager.Instance.ShouldPerformNearByCars = false;
             VehicleLocationManager.Instance.OnNearByVehiclesUpdate -= Instance_OnNearByVehiclesUpdate;
             GoogleLocationManager.Instance.OnRouteUpdated -= RouteUpdates;
-            FragmentsManager.Instance.OnPerformMearbyCars -= Instance_OnPerformMearbyCars;
+            FragmentsManager.Instance.OnPerformNearbyCars -= Instance_OnPerformNearbyCars;
             CreditCardManager.Instance.OnCardRegistered -= Instance_OnCardRegistered;
             CreditCardManager.Instance.OnCardUpdated -= Instance_OnCardRegistered;
             UserManager.Instance.OnCustomerBookingDefaultsUpdate -= Instance_OnCustomerBookingDefaultsUpdate;

@@ -62,7 +62,7 @@ namespace alteVan.Managers
         /// <summary>
         /// Closes the fragment: off the custom stack when asked, and by popping its back stack entry (with those
         /// above it) when asked, else by removing it alone. A booking screen left on top that can show the vehicles
-        /// near its pickup is told to (OnPerformMearbyCars).
+        /// near its pickup is told to (OnPerformNearbyCars).
         /// </summary>
         public void RemoveFragment(FragmentActivity activity, Fragment fragment, bool removeFromCustomStack, bool popBackStack)
         {
@@ -82,7 +82,7 @@ namespace alteVan.Managers
 
             if (GetTopFragment(activity) is BookingConfirmationFragment mapScreen && mapScreen != fragment && mapScreen.CanPerformNearbyCars)
             {
-                OnPerformMearbyCars?.Invoke(this, EventArgs.Empty);
+                OnPerformNearbyCars?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -95,7 +95,7 @@ namespace alteVan.Managers
         /// Raised when a screen over the booking screen closed, so the booking screen, on top again, shows its route
         /// and the vehicles near the pickup once more.
         /// </summary>
-        public event EventHandler OnPerformMearbyCars;
+        public event EventHandler OnPerformNearbyCars;
 
         /// <summary>
         /// Puts a map in the container, in place of any map there, once the container is on the screen; its map is

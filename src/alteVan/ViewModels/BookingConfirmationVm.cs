@@ -30,7 +30,7 @@ namespace alteVan.ViewModels
             _booking = booking;
             _card = booking.Card ?? CommonHelper.Instance.GetDefaultCreditCard();
             _booking.Card = booking.PaymentMethod == BookingPaymentMethod.Card ? _card : null;
-            _encodedRoute = AppSettings.Instance.MainMapVm.EncodededRoute;
+            _encodedRoute = AppSettings.Instance.MainMapVm.EncodedRoute;
             AppSettings.Instance.MainMapVm.PropertyChanged += MainMapVm_PropertyChanged;
         }
 

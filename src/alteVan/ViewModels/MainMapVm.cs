@@ -44,7 +44,7 @@ namespace alteVan.ViewModels
         /// <summary>
         /// Google's encoded polyline of the way from the pickup to the destination.
         /// </summary>
-        public string EncodededRoute { get; set; }
+        public string EncodedRoute { get; set; }
 
         /// <summary>
         /// Set once the booking is made: the main map starts a new one.
@@ -55,7 +55,7 @@ namespace alteVan.ViewModels
             {
                 if (!value) return;
                 _booking = new Booking();
-                EncodededRoute = null;
+                EncodedRoute = null;
                 RaisePropertyChanged(nameof(GetCurrentBooking));
             }
         }

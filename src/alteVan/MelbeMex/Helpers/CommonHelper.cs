@@ -49,7 +49,7 @@ namespace alteVan.MelbeMex.Helpers
         /// <summary>
         /// The car types the booking's fleet offers.
         /// </summary>
-        public List<CarType> GetAvalableCarTypes()
+        public List<CarType> GetAvailableCarTypes()
         {
             var fleet = AppSettings.Instance.MainMapVm.FleetDetails;
             return (AppSettings.Instance.CarTypes ?? new List<CarType>())

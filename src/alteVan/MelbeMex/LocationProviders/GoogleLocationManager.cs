@@ -33,7 +33,7 @@ namespace alteVan.MelbeMex.LocationProviders
 
         /// <summary>
         /// Raised with the encoded route once the way from the pickup to the destination is known; the main map's
-        /// EncodededRoute holds it by then.
+        /// EncodedRoute holds it by then.
         /// </summary>
         public event EventHandler<string> OnRouteUpdated;
 
@@ -48,7 +48,7 @@ namespace alteVan.MelbeMex.LocationProviders
             var directions = await HttpClientManager.Instance.SendRequest<GoogleDirectionsResult, object>(url, HttpMethod.Get, null);
             var route = directions?.Status == "OK" ? directions.Routes?.FirstOrDefault()?.PolyLine?.Points : null;
             if (string.IsNullOrEmpty(route)) return;
-            AppSettings.Instance.MainMapVm.EncodededRoute = route;
+            AppSettings.Instance.MainMapVm.EncodedRoute = route;
             OnRouteUpdated?.Invoke(this, route);
         }
 
