@@ -1,3 +1,6 @@
+using alteVan;
+using alteVan.Managers;
+using AndroidX.Fragment.App;
 using Device;
 
 namespace AlteVan.Tests
@@ -13,6 +16,15 @@ namespace AlteVan.Tests
                 phone.RunOnUiThread(activity.Finish);
                 phone.WaitForIdle();
             }
+        }
+
+        /// <summary>The screen on top gives way to the given one, made as the system recreates a screen: through its
+        /// parameterless constructor.</summary>
+        public static void RecreateTopScreen(this Phone phone, Fragment recreated)
+        {
+            var activity = (FragmentActivity)phone.TopActivity;
+            phone.RunOnUiThread(() => FragmentsManager.Instance.AddFragment(activity, Resource.Id.mainFragmentLayout, recreated,
+                FragmentsManager.Instance.GetTopFragment(activity)));
         }
     }
 }

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using alteVan.Fragments;
-using alteVan.Managers;
 using alteVan.MelbeMex.Model.Common.Enums;
-using AndroidX.Fragment.App;
 using Server = AlteVan.Server;
 using Xunit;
 
@@ -45,9 +43,7 @@ namespace AlteVan.Tests.Booking
         public void A_screen_the_system_recreated_shows_the_trip_and_the_estimate()
         {
             Open();
-            var activity = (FragmentActivity)_phone.TopActivity;
-            _phone.RunOnUiThread(() => FragmentsManager.Instance.AddFragment(activity, alteVan.Resource.Id.mainFragmentLayout,
-                new BookingConfirmationFragment(), FragmentsManager.Instance.GetTopFragment(activity)));
+            _phone.RecreateTopScreen(new BookingConfirmationFragment());
 
             var screen = _phone.Run("screen");
 

@@ -1,13 +1,10 @@
 using System;
 using System.Linq;
 using System.Threading;
-using alteVan;
 using alteVan.Activities;
 using alteVan.Fragments;
-using alteVan.Managers;
 using alteVan.MelbeMex;
 using AlteVan.Tests.Push;
-using AndroidX.Fragment.App;
 using Device;
 using Microsoft.Extensions.DependencyInjection;
 using Server = AlteVan.Server;
@@ -68,9 +65,7 @@ namespace AlteVan.Tests.Verification
         public void A_screen_the_system_recreated_verifies_the_sign_up_customer()
         {
             _phone.Run(SignUp);
-            var activity = (FragmentActivity)_phone.TopActivity;
-            _phone.RunOnUiThread(() => FragmentsManager.Instance.AddFragment(activity, Resource.Id.mainFragmentLayout,
-                new PhoneVerificationFragment(), FragmentsManager.Instance.GetTopFragment(activity)));
+            _phone.RecreateTopScreen(new PhoneVerificationFragment());
 
             _phone.Run("type txtVerificationCode 4821");
 
