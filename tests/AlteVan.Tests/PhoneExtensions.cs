@@ -25,6 +25,7 @@ namespace AlteVan.Tests
             var activity = (FragmentActivity)phone.TopActivity;
             phone.RunOnUiThread(() => FragmentsManager.Instance.AddFragment(activity, Resource.Id.mainFragmentLayout, recreated,
                 FragmentsManager.Instance.GetTopFragment(activity)));
+            phone.WaitForIdle();
         }
     }
 }
