@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -422,7 +423,7 @@ namespace alteVan.Fragments
                 {
                     Activity?.RunOnUiThread(() => {
                         var position = _vm.GetCurrentBooking.Pickup.Address.GEOLocation;
-                        var waypoints = $"var waypts =[]; var pickup = new google.maps.LatLng({ position.Latitude}, { position.Longitude});";
+                        var waypoints = FormattableString.Invariant($"var waypts =[]; var pickup = new google.maps.LatLng({ position.Latitude}, { position.Longitude});");
                         int i = 0;
                         var sb = new StringBuilder(waypoints);
                         // The route starts and ends at the pickup. Every vehicle except the last
@@ -435,15 +436,15 @@ namespace alteVan.Fragments
                         {
                             if (i == nearByVehiclesResponse.Data.ActiveVehicles.Count - 1)
                             {
-                                sb.Append(" waypts.push({ location: new google.maps.LatLng(" + ((vehicle.LastLocation == null || !vehicle.LastLocation.IsLocationProvided) ? vehicle.GEOLocation.Latitude : vehicle.LastLocation.Latitude) + "," + ((vehicle.LastLocation == null || !vehicle.LastLocation.IsLocationProvided) ? vehicle.GEOLocation.Longitude : vehicle.LastLocation.Longitude) + "),stopover: true});");
-                                sb.Append(" waypts.push({ location: new google.maps.LatLng(" + vehicle.GEOLocation.Latitude + "," + vehicle.GEOLocation.Longitude + "),stopover: true});");
+                                sb.Append(" waypts.push({ location: new google.maps.LatLng(" + ((vehicle.LastLocation == null || !vehicle.LastLocation.IsLocationProvided) ? vehicle.GEOLocation.Latitude : vehicle.LastLocation.Latitude).ToString(CultureInfo.InvariantCulture) + "," + ((vehicle.LastLocation == null || !vehicle.LastLocation.IsLocationProvided) ? vehicle.GEOLocation.Longitude : vehicle.LastLocation.Longitude).ToString(CultureInfo.InvariantCulture) + "),stopover: true});");
+                                sb.Append(" waypts.push({ location: new google.maps.LatLng(" + vehicle.GEOLocation.Latitude.ToString(CultureInfo.InvariantCulture) + "," + vehicle.GEOLocation.Longitude.ToString(CultureInfo.InvariantCulture) + "),stopover: true});");
 
                                 sb.Append(" var dropoff = pickup;");
                             }
                             else
                             {
-                                sb.Append(" waypts.push({ location: new google.maps.LatLng(" + ((vehicle.LastLocation == null || !vehicle.LastLocation.IsLocationProvided) ? vehicle.GEOLocation.Latitude : vehicle.LastLocation.Latitude) + "," + ((vehicle.LastLocation == null || !vehicle.LastLocation.IsLocationProvided) ? vehicle.GEOLocation.Longitude : vehicle.LastLocation.Longitude) + "),stopover: true});");
-                                sb.Append(" waypts.push({ location: new google.maps.LatLng(" + vehicle.GEOLocation.Latitude + "," + vehicle.GEOLocation.Longitude + "),stopover: true});");
+                                sb.Append(" waypts.push({ location: new google.maps.LatLng(" + ((vehicle.LastLocation == null || !vehicle.LastLocation.IsLocationProvided) ? vehicle.GEOLocation.Latitude : vehicle.LastLocation.Latitude).ToString(CultureInfo.InvariantCulture) + "," + ((vehicle.LastLocation == null || !vehicle.LastLocation.IsLocationProvided) ? vehicle.GEOLocation.Longitude : vehicle.LastLocation.Longitude).ToString(CultureInfo.InvariantCulture) + "),stopover: true});");
+                                sb.Append(" waypts.push({ location: new google.maps.LatLng(" + vehicle.GEOLocation.Latitude.ToString(CultureInfo.InvariantCulture) + "," + vehicle.GEOLocation.Longitude.ToString(CultureInfo.InvariantCulture) + "),stopover: true});");
                                 sb.Append(" waypts.push({ location: pickup, stopover: true});");
                             }
                             i++;

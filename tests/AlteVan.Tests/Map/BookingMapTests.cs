@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -100,6 +101,23 @@ namespace AlteVan.Tests.Map
             Assert.Equal((-37.815, 144.96), (approach.Last().Latitude, approach.Last().Longitude));
             Assert.Contains("TextView #txtArrivalTime \"2\"", screen);
             Assert.Contains("[marker \"3 min\"", screen);
+        }
+
+        [Fact]
+        public void A_phone_writing_decimals_with_commas_gives_the_page_its_points_and_gets_the_ETA()
+        {
+            var culture = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Open();
+
+                Assert.Contains("TextView #txtArrivalTime \"2\"", _phone.Run("directions"));
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = culture;
+            }
         }
 
         [Fact]
