@@ -849,11 +849,11 @@ namespace alteVan.Fragments
                 }
                 else
                 {
-                    // In this branch linkText was already cut at <LinkTextEnd>, so the text after
-                    // the link is not appended.
-                    var linkWithOutHyperLinkText = linkText.Substring(0, linkText.IndexOf("<LinkTextEnd>"));
+                    // A label without a hyperlink stays as plain text; linkText was already cut at
+                    // <LinkTextEnd>, and the text after it is handled as in the branch above.
+                    var linkWithOutHyperLinkText = linkText;
                     sb.Append(linkWithOutHyperLinkText);
-                    return sb.ToString();
+                    return sb + ProcessTextWithLinks(text.Substring(secondIndex + "<LinkTextEnd>".Length));
                 }
             }
             return text;
