@@ -1096,8 +1096,14 @@ namespace alteVan.Fragments
                     ((CommonActivity)Activity).HideProgressDialog();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                SimpleIoc.Default.GetInstance<ICrashManager>().ReportEvent(ex, "BtnBook_Click");
+                ((CommonActivity)Activity)?.HideProgressDialog();
+                lock (_bookingLocker)
+                {
+                    _ignoreCreateBooking = false;
+                }
             }
         }
 

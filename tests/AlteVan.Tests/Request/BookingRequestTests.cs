@@ -6,6 +6,9 @@ using alteVan.MelbeMex;
 using alteVan.MelbeMex.Model.Common.Enums;
 using alteVan.MelbeMex.Model.Entities;
 using AlteVan.Tests.Booking;
+using AlteVan.Tests.Push;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
 using Server = AlteVan.Server;
 using Xunit;
 
@@ -201,6 +204,26 @@ namespace AlteVan.Tests.Request
             screen = _phone.Run("tap btnBook");
             Assert.Contains("lblBookingReference", screen);
             Assert.Equal(("WAV", Server.FareType.Metered), (Bookings[2].CarTypeID, Bookings[2].FareType));
+        }
+
+        [Fact]
+        public void An_answer_that_is_no_server_answer_ends_the_progress_and_the_next_request_goes_through()
+        {
+            Open("sam.rider@example.com");
+            _phone.Run("press OK");
+            _backend.Dispose();
+            var errorPage = WebApplication.Create();
+            errorPage.Urls.Add($"http://127.0.0.1:{Server.Program.DefaultPort}");
+            errorPage.Run(context => context.Response.WriteAsync("<html><body>502 Bad Gateway</body></html>"));
+            errorPage.StartAsync().GetAwaiter().GetResult();
+
+            var screen = _phone.Run("tap btnBook");
+            errorPage.StopAsync().GetAwaiter().GetResult();
+            Assert.DoesNotContain("ProgressDialog", screen);
+            Assert.Contains("btnBook", screen);
+
+            using (new BackendFixture())
+                Assert.Contains("lblBookingReference", _phone.Run("tap btnBook"));
         }
 
         [Fact]
