@@ -1175,6 +1175,7 @@ namespace alteVan.Fragments
             VehicleLocationManager.Instance.ShouldPerformNearByCars = false;
             VehicleLocationManager.Instance.OnNearByVehiclesUpdate -= Instance_OnNearByVehiclesUpdate;
             GoogleLocationManager.Instance.OnRouteUpdated -= RouteUpdates;
+            OutloadTargetsManager.Instance.OnOutloadTargetUpdate -= OutloadTargetUpdated;
             FragmentsManager.Instance.OnPerformNearbyCars -= Instance_OnPerformNearbyCars;
             CreditCardManager.Instance.OnCardRegistered -= Instance_OnCardRegistered;
             CreditCardManager.Instance.OnCardUpdated -= Instance_OnCardRegistered;
