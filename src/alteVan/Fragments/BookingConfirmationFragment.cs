@@ -851,8 +851,7 @@ namespace alteVan.Fragments
                 {
                     // A label without a hyperlink stays as plain text; linkText was already cut at
                     // <LinkTextEnd>, and the text after it is handled as in the branch above.
-                    var linkWithOutHyperLinkText = linkText;
-                    sb.Append(linkWithOutHyperLinkText);
+                    sb.Append(linkText);
                     return sb + ProcessTextWithLinks(text.Substring(secondIndex + "<LinkTextEnd>".Length));
                 }
             }
